@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 
 namespace VALRIREN
 {

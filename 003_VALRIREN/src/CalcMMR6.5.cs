@@ -1,5 +1,3 @@
-using System.ServiceModel.Web;
-using System.Web.Util;
 using System.ServiceModel;
 
 namespace VALRIREN

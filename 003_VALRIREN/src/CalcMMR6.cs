@@ -3,6 +3,7 @@ namespace VALRIREN
     //计算MMR
     public partial class CalcMMR6
     {
+        public double[] JBKc = new double[253];
         /// <summary>
         /// Scores one case as a fixed linear model over slots 1 to 225 of JBKc. JBK is read at
         /// indices 1 to 172 only, so it needs at least 173 elements, and JBK[0] is never read. A

@@ -5,10 +5,11 @@ namespace VALRIREN
     /// and whose off-diagonal cells hold the bondType between two atoms, with a value above zero
     /// meaning bonded.
     /// </summary>
-    class FENVAVIKAll6
+    internal partial class FENVAVIKAll6
     {
-        int NN;
-        public int[][] MMG;
+        enum graphRegType { sp1 = 6, sp2 = 7, Cen = 116, AnE = 117 }
+        enum bondType { s1 = 1, s2 = 2 }
+        enum pcr { noProjection = 0, Projection = 1 }
 
         /// <summary>
         /// Looks for a six-membered ring i-a=b-c=d-k-i in which i and k are already Cen or AnE and

@@ -1,5 +1,5 @@
 using System;
-
+namespace VALRIREN {
 public partial class FENVAVIKParam6
 {
 	/* これまではFLG_dDmax, FLG_dDminをメインにやっていたが、ねじれを考慮する解析ではdDvdw-dDfg空間上の一点という考え方がよいと分かった。
@@ -619,4 +619,5 @@ public partial class FENVAVIKParam6
 					formula3 = formula3 + ( Ntype[105] ).ToString();
 				return formula3;
 			}
+}
 }

@@ -3,7 +3,7 @@ namespace MB;
 /// Every intermediate value lives in the shared MB.JBKc array. Each call overwrites slots 1 through
 /// 212 there, and the values stay in place after the call returns.
 /// </summary>
-public class MMR14
+public partial class MMR14
 {
     /// <summary>
     /// JBK is read from index 1 to 172, so it needs at least 173 elements, and JBK[0] is ignored.

@@ -6,7 +6,7 @@ namespace MB {
     /// a fitted power. The + 1 makes a compound with none of the listed groups give a factor of 1,
     /// whatever the exponent.
     /// </summary>
-    public class MMR14 {
+    public partial class MMR14 {
         /// <summary>
         /// JBK must have at least 173 entries: indices 1 to 172 are copied and index 0 is never
         /// read. MB.JBKc must hold at least 219 entries, because slots 173 to 218 are written

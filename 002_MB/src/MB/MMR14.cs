@@ -5,7 +5,7 @@ namespace MB
     /// and slots from 173 up hold measured values and derived terms. Each method fills the slots it
     /// reads before summing, and the values stay in the array after it returns.
     /// </summary>
-    public class MMR14
+    public partial class MMR14
     {
         /// <summary>
         /// This evaluates the interaction model. It stores the 172 codes and the six measurements,

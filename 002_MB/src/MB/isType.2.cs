@@ -4,7 +4,7 @@ namespace MB
     /// Has no fields. The method reads and writes only MB.NN, MB.MMG, MB.RCC, MB.MMF, MB.MMFN,
     /// MB.TFNUM and MB.TFC, so every call changes shared state directly.
     /// </summary>
-    public class isType
+    public partial class isType
     {
         /// <summary>
         /// Looks for a ring a-b-g-h-i-j fused along the bond a–j with either a four-atom ring

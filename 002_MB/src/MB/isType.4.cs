@@ -7,7 +7,7 @@ namespace MB
     /// MB.MMF diagonal, copy the new MB.TFC value into MB.MMFN, clear MB.RCC, and add to MB.Ring2P
     /// (MB.Ring34 for type 159).
     /// </summary>
-    public class isType
+    public partial class isType
     {
         /// <summary>
         /// Does one pass over all MB.NN atoms and always returns 0. Results depend on index order:

@@ -1,7 +1,7 @@
 using TELDAFEN;
 
-namespace TELDAFEN
-{
+namespace MB
+{ using TELDAFEN = global::MB.MB;
     /** 
     * 
     * Nonlinear regression model fitted by Principal Component Regression

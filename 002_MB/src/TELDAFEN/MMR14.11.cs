@@ -1,12 +1,12 @@
-namespace TELDAFEN
-{
+namespace MB
+{ using TELDAFEN = global::MB.MB;
     /// <summary>
     /// Holds one fitted regression whose input layout is fixed: slots 1 to 172 are the integer
     /// inputs, 173 to 180 the measured values, and 181 to 240 products built from them. Each slot
     /// is paired with exactly one coefficient in the return expression, so moving any slot breaks
     /// the pairing.
     /// </summary>
-    public class MMR14
+    public partial class MMR14
     {
         /// <summary>
         /// Writes every slot from 1 to 240 of the shared TELDAFEN.JBKc array and then reads all of

@@ -1,12 +1,12 @@
-namespace TELDAFEN
-{
+namespace MB
+{ using TELDAFEN = global::MB.MB;
     /// <summary>
     /// Evaluates one fixed fitted model. Inputs and intermediate terms all pass through
     /// TELDAFEN.JBKc, which is indexed from 1, so each slot number is also that term's position in
     /// the weighted sum. Moving a term to another slot means changing both the line that fills it
     /// and the weight that reads it.
     /// </summary>
-    public class MMR14
+    public partial class MMR14
     {
         /// <summary>
         /// JBK must be non-null with at least 173 elements, because indices 1 to 172 are read and

@@ -1,10 +1,10 @@
-namespace TELDAFEN {
+namespace MB { using TELDAFEN = global::MB.MB;
     /// <summary>
     /// Holds a single fitted scoring formula. Every call writes into the shared TELDAFEN.JBKc
     /// buffer, so two calls running at the same time on different threads would overwrite each
     /// other's terms.
     /// </summary>
-    public class MMR14 {
+    public partial class MMR14 {
         /// <summary>
         /// JBK is read from index 1 through 172, and index 0 is never read, so JBK needs at least
         /// 173 elements. A shorter array throws IndexOutOfRangeException, and a null array throws

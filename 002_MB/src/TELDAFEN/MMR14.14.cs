@@ -1,6 +1,6 @@
-namespace TELDAFEN
-{
-    public class MMR14
+namespace MB
+{ using TELDAFEN = global::MB.MB;
+    public partial class MMR14
     {
         /// <summary>
         /// Evaluates a fixed fitted model: writes every term into the shared array TELDAFEN.JBKc,

@@ -1,9 +1,9 @@
-namespace TELDAFEN {
+namespace MB { using TELDAFEN = global::MB.MB;
     /// <summary>
     /// Has no fields of its own. All working values live in the shared TELDAFEN.JBKc array, which
     /// every call overwrites.
     /// </summary>
-    public class MMR14 {
+    public partial class MMR14 {
         /// <summary>
         /// Predicts dH as a linear combination of 240 terms held in slots 1 to 240 of TELDAFEN.JBKc.
         /// Slot 0 is never read or written. JBK must have at least 173 elements, since it is read

@@ -1,6 +1,6 @@
-namespace TELDAFEN
-{
-    public class MMR14
+namespace MB
+{ using TELDAFEN = global::MB.MB;
+    public partial class MMR14
     {
         /// <summary>
         /// Copies the 172 coded features and eight measurements into the shared JBKc array, adds

@@ -1,12 +1,12 @@
 using System;
 
-namespace TELDAFEN
-{
+namespace MB
+{ using TELDAFEN = global::MB.MB;
 	/// <summary>
 	/// Holds one fitted retention-index model. Its only state is the shared TELDAFEN.JBKc array,
 	/// which it fills and then reads.
 	/// </summary>
-	public class MMR14
+	public partial class MMR14
 	{
 		/// <summary>
 		/// Returns the model estimate for one molecule. JBK needs at least 173 elements, because

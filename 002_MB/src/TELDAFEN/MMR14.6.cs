@@ -1,9 +1,9 @@
-namespace TELDAFEN
-{ 
+namespace MB
+{ using TELDAFEN = global::MB.MB; 
     /// <summary>
     /// This class keeps no instance state; all working values live in TELDAFEN.JBKc.
     /// </summary>
-    public class MMR14
+    public partial class MMR14
     {
         /// <summary>
         /// This writes every slot from 1 through 222 of the static array TELDAFEN.JBKc and then

@@ -1,5 +1,5 @@
-namespace TELDAFEN
-{
+namespace MB
+{ using TELDAFEN = global::MB.MB;
     public partial class MMR14 { 
 
 

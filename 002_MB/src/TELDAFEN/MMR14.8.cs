@@ -1,6 +1,6 @@
-namespace TELDAFEN
-{
-    public class MMR14
+namespace MB
+{ using TELDAFEN = global::MB.MB;
+    public partial class MMR14
     {
         /// <summary>
         /// Returns the regression estimate for one part. JBK is read at indices 1 to 172, so it

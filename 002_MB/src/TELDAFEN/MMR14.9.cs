@@ -1,6 +1,6 @@
-namespace TELDAFEN
-{
-    public class MMR14
+namespace MB
+{ using TELDAFEN = global::MB.MB;
+    public partial class MMR14
     {
         /// <summary>
         /// Returns the fitted model's prediction for one case. JBK must hold at least 173 entries,

@@ -1,6 +1,6 @@
-namespace TELDAFEN
-{
-    public class MMR14
+namespace MB
+{ using TELDAFEN = global::MB.MB;
+    public partial class MMR14
     {
         /// <summary>
         /// Evaluates the fitted model: slots 1–172 take JBK, 173–180 take the eight continuous
