@@ -48,7 +48,7 @@ namespace VALRIREN
         public int[] TFNUMb = new int[TF];
         public int[] TFNUMVK = new int[TF];
         public int[] TFNUMYPB = new int[TF];
-        private int[] MaSd = new int[TF];
+        internal int[] MaSd = new int[TF];
         public int[] CT3HB = new int[5];
         /// <summary>
         /// Tries the larger multi-carbon patterns around one carbon i. The first match claims its

@@ -16,8 +16,8 @@ namespace VALRIREN
         int NNF;
         public int Mem3Ring;
         public int Mem4Ring;
-        int Ring2P;
-        int Ring34;
+        internal int Ring2P;
+        internal int Ring34;
         /// <summary>
         /// Allocates the rows of the jagged tables; must run once before Start_ana, since initialze
         /// only clears MMF and every other path indexes MMFu, MMG and CTu rows directly.
@@ -402,9 +402,9 @@ namespace VALRIREN
                     TypeFGNo[0] = 1;
                     no = 2;
                 }
-                // Any single atom returns 0 here, even when no branch above matched and the tables
-                // stay empty.
-                return 0;
+                // Every branch above sets no; an atom none of them knows (a metal, '*') stays
+                // untyped and gets the failure code check_FG gives one untyped atom (10 + 1).
+                return no == 1 ? 11 : 0;
             }
 
             // Runs every group detector. Results 1 to 9 mean only null atoms (code 105) were left

@@ -121,7 +121,7 @@ namespace VALRIREN
         /// Returns 1 if every one of the first kkk atoms is reachable from atom 0 through MMG
         /// entries above zero, otherwise -1. Diagonal values are ignored.
         /// </summary>
-        private int onemolcheckb(int kkk)
+        internal int onemolcheckb(int kkk)
         {
             int[] SSS = new int[MaxAtomFENVAVIK];
 

@@ -341,9 +341,9 @@ namespace VALRIREN
 
                 Vol25 = CMR.calcVol25_18EGA(TFNUM);
                 double SA;
-                SA = CMR.CalcCosArea21(TFNUM, log15);
+                SA = CMR.CalcCosArea21(TFNUM, log15, M2F.MMG, SM.NNS);
                 double CoVol;    // this is very painful to call it always. better to have one preferable name.
-                CoVol = CMR.calcCosmoVol18GA(TFNUM);
+                CoVol = CMR.calcCosmoVol18GA(TFNUM, M2F.MMG, SM.NNS, Hnum);
                 // FGFactor scales the contributions by 500 / COSMO volume; a volume of 250 gives
                 // 2.0, and a COSMO volume of zero would make it infinite.
                 FGFactor = 500 / CoVol;
@@ -360,9 +360,9 @@ namespace VALRIREN
                 // as the shape departs from one.
                 SAV = SA / (12.56 * Math.Pow(3 * Vol25 / 12.56, 0.6666666666666666));
                 double dHdo;
-                dHdo = CMR.CalcdHdo21(TFNUM, FGFactor);
+                dHdo = CMR.CalcdHdo21(TFNUM, FGFactor, log10, SAV, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double dHac;
-                dHac = CMR.CalcdHac21(TFNUM, FGFactor);
+                dHac = CMR.CalcdHac21(TFNUM, FGFactor, log10, SAV, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double yED;
                 yED = CMR.CalcYED21(TFNUM, FGFactor);
                 double yEA;
@@ -374,7 +374,7 @@ namespace VALRIREN
                 double yEYP;
                 yEYP = Math.Sqrt(dHdo * dHac);
                 double Vc;
-                Vc = CMR.CalcVc21(TFNUM);
+                Vc = CMR.CalcVc21(TFNUM, log10, SAV);
                 double Conba;
                 Conba = CMR.calcConbation(TFNUM, log10);
                 double HF;
@@ -390,7 +390,7 @@ namespace VALRIREN
                 if (Aact < 0.1) Aact = 0.1;
                 if (Bct3 < 0.1) Bct3 = 0.1;
                 double RI;
-                RI = CMR.CalcRI19GA(TFNUM, log15, FGFactor);
+                RI = CMR.CalcRI19GA(TFNUM, log15, FGFactor, log10, SAV, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double MPOL;
                 // MPOL is the Lorentz–Lorenz molar polarisation, (n² - 1)/(n² + 2) times molar
                 // volume, with MW / s25 standing for that volume; n = 1.5 gives a factor of about
@@ -404,20 +404,20 @@ namespace VALRIREN
                 lyEA = YMBP.FLG_yEALagstC(TFNUM);
                 double lyEYP = Math.Sqrt(lyED * lyEA);
                 double dD;
-                dD = CMR.CalcdD23GA(TFNUM, FGFactor, eYED, yEYP);
+                dD = CMR.CalcdD23GA(TFNUM, FGFactor, eYED, yEYP, RI);
                 // dD_org estimates dD from MW and COSMO volume alone; it stands in for the group
                 // value when that one is below 10.
                 double dD_org = (9.0463 * Math.Sqrt(MW) + 28.512) / Math.Sqrt(CoVol);
                 double dDfg;
-                dDfg = CMR.CalcdDfg23GA(TFNUM, FGFactor, SAV, Qnet);
+                dDfg = CMR.CalcdDfg23GA(TFNUM, FGFactor, SAV, Qnet, dD, dD_org);
                 double dP;
-                dP = CMR.CalcdP23GA(TFNUM, FGFactor, SAV, lyEYP);
+                dP = CMR.CalcdP23GA(TFNUM, FGFactor, SAV, lyEYP, log10, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double dH;
-                dH = CMR.CalcdH23GA(TFNUM, FGFactor, SAV, lyEYP);
+                dH = CMR.CalcdH23GA(TFNUM, FGFactor, SAV, lyEYP, log10, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double dHAc;
-                dHAc = CMR.CalcdHAc23GA(TFNUM, FGFactor, lyEYP, yEYP);
+                dHAc = CMR.CalcdHAc23GA(TFNUM, FGFactor, lyEYP, yEYP, log10, SAV, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 double dHBs;
-                dHBs = CMR.CalcdHBs23GA(TFNUM, FGFactor, SAV, yEYP, lyEYP);
+                dHBs = CMR.CalcdHBs23GA(TFNUM, FGFactor, SAV, yEYP, lyEYP, log10, M2F.Ring2P, M2F.Ring34, PFJN, Vol25);
                 // Below 10 the group dD is replaced by the root sum of squares of the size term
                 // and the functional-group term, for example 16 and 3 give about 16.28.
                 if (dD < 10) dD = Math.Sqrt(dD_org * dD_org + dDfg * dDfg);
@@ -427,7 +427,7 @@ namespace VALRIREN
                 double Tc;
                 Tc = CMR.CalcTc23GA(TFNUM, FGFactor, SAV, Qnet, eYED);
                 double Pc;
-                Pc = CMR.CalcPc23GA(TFNUM, FGFactor, SAV, Qnet);
+                Pc = CMR.CalcPc23GA(TFNUM, FGFactor, SAV, Qnet, log10, PFJN);
                 double PcAtm;
                 // Pc is in MPa; dividing by 0.101325 gives atm, so aaa = Vc·Pc/(R·Tc) with R =
                 // 82.04 cm³·atm/(mol·K) is the critical compressibility factor.

@@ -410,14 +410,11 @@ public class MB
                         // hold the bond value between atoms x and y.
                         if (x == y)
                         {
-                            // For a diagonal cell longer than two characters, Substring(1, 2)
-                            // keeps the second and third characters and drops the first and
-                            // anything after the third. For example, "x12" and "x123" both give
-                            // 12. A cell of one or two characters is parsed whole.
-                            if (Nums[x].Length > 2)
+                            // A numeric cell is parsed whole, so the three-digit codes (105 X,
+                            // 116 c, 117 n, ...) come through. Any other cell keeps its second and
+                            // third characters: "x12" and "x123" both give 12.
+                            if (!int.TryParse(Nums[x], out MM[x][y]))
                                 MM[x][y] = Convert.ToInt32(Nums[x].Substring(1, 2));
-                            else
-                                MM[x][y] = Convert.ToInt32(Nums[x]);
                         }
                         else {
                             MM[x][y] = Convert.ToInt32(Nums[y]);

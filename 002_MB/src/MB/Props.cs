@@ -276,7 +276,7 @@ namespace MB
                 double oS100 = Rim.calcS14GA100(MB.TFNUM, wF1, dc, 1.0 / N1,
              MB.Ring2P / N1, MB.Ring34 / N1, wF, wAc, rr);
                 double oS150 = Rim.calcS14GA150(MB.TFNUM, wF1, dc, 1.0 / N1,
-             MB.Ring2P / N1, MB.Ring34 / N1, wF, wAc, rr);
+             MB.Ring2P / N1, MB.Ring34 / N1, wF, wAc, rr, oTm, oLogP);
                 double oS200 = Rim.calcS14GA200(MB.TFNUM, wF1, dc, 1.0 / N1,
              MB.Ring2P / N1, MB.Ring34 / N1, wF, wAc, rr);
                 double oSL200 = Rim.calcS14GAL200(MB.TFNUM, wF1, dc, 1.0 / N1,
@@ -628,8 +628,8 @@ namespace MB
 
         /// <summary>
         /// Each atom's open valence is filled with hydrogens, using the sum of off-diagonal bond
-        /// orders: B 3, C 4, Si 4, N 3, O 2, P 3 or 5, S 2, 4 or 6. Codes 116 and 117 get one H
-        /// when their bond sum is 2.
+        /// orders: B 3, C 4, Si 4, N 3, O 2, P 3 or 5, S 2, 4 or 6. Code 116 gets one H
+        /// when its bond sum is 2.
         /// </summary>
         void AddHydrogen()
         {
@@ -677,7 +677,6 @@ namespace MB
                 {
                     for (int j = 0; j < MB.natomsNN; j++)
                     {
-                        ir = 0;
                         if (j != i && MB.MM[i][j] > 0 && MB.MM[j][j] == 8)
                         {
                             ir++;
@@ -690,12 +689,8 @@ namespace MB
                         newNN = newNN + numHadd;
                     }
                 }
-                if (MB.MM[i][i] == 117 && (sum1 == 2))
-                {
-                    numHadd = 1;
-                    AddH(i, numHadd, newNN);
-                    newNN = newNN + numHadd;
-                }
+                // An aromatic N (117) gets no H: a pyridine-type n has none, and the matrix does not
+                // say which n of a pyrrole-type ring carries one.
                 num8 = 0; jr = 0;
                 //for -OH only
                 if (MB.MM[i][i] == 8)
@@ -735,7 +730,6 @@ namespace MB
                     int ip1 = 0;
                     for (int j = 0; j < MB.natomsNN; j++)
                     {
-                        ip1 = 0;
                         if (j != i && MB.MM[i][j] == 2 && MB.MM[j][j] == 8)
                         {
                             ip1++;
@@ -761,7 +755,6 @@ namespace MB
                     int ip1 = 0;
                     for (int j = 0; j < MB.natomsNN; j++)
                     {
-                        ip1 = 0;
                         if (j != i && MB.MM[i][j] == 2 && MB.MM[j][j] == 8)
                         {
                             ip1++;
@@ -772,6 +765,7 @@ namespace MB
                                     ip1++;
                                 }
                             }
+                            break; // the first =O found has counted every =O on this S
                         }
                     }
                     if (ip1 == 1 && (4 - sum1 > 0))
@@ -800,12 +794,13 @@ namespace MB
 
         /// <summary>
         /// Hydrogens are written at NewNN..NewNN+numH−1 with diagonal 1 and bond order 1 in both
-        /// directions. MB.MM must have room for these rows.
+        /// directions. Rows past MB.MM's size are not written (nothing reads them: only the first
+        /// natomsNN rows go on to MakeMM, and a molecule that large fails the 120-atom check).
         /// </summary>
         void AddH(int ttt, int numH, int NewNN)
         {
             //ttt: is order, numH: number of H
-            for (int ii = 0; ii < numH; ii++)
+            for (int ii = 0; ii < numH && NewNN + ii < MB.MAXNATOM; ii++)
             {
                 MB.MM[NewNN + ii][NewNN + ii] = 1; MB.MM[NewNN + ii][ttt] = 1; MB.MM[ttt][NewNN + ii] = 1;
             }

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+
+namespace VALRIREN
+{
+    /// <summary>
+    /// Reads one SMILES string into the hydrogen-suppressed atom matrix the group analyser works
+    /// on: MMS[i][i] is the atom code (atomic number, lowercase aromatic atoms Z + 110, '*' 105),
+    /// MMS[i][j] the bond order (1, 2, 3; every bond between two aromatic atoms 1), atoms in the
+    /// order they appear. Charges, isotopes, stereo marks and hydrogens are dropped. One instance is
+    /// reused, so every call starts from empty state.
+    /// </summary>
+    public class Smiles2MT6
+    {
+        public int NNS;
+        public int[][] MMS;
+        static int MaxAtom = 120;
+        /// <summary>
+        /// Atom codes the analyser has readers for: the elements of the group tables, the metals
+        /// check_FG clears, the aromatic c, n, o, s and the null atom '*'.
+        /// </summary>
+        static int[] Known = { 3, 5, 6, 7, 8, 9, 11, 12, 13, 14, 15, 16, 17, 19, 20, 35, 53, 105, 116, 117, 118, 126 };
+
+        /// <summary>
+        /// Returns 0 on success and 1000 (a code above 9, as the callers expect) for an element
+        /// without a code, a syntax error, an empty string, a '.' (more than one molecule) or more
+        /// than 120 heavy atoms.
+        /// </summary>
+        public int Start_ana_Smiles(string SMILES)
+        {
+            NNS = 0;
+            MMS = new int[MaxAtom][];
+            for (int i = 0; i < MaxAtom; i++) MMS[i] = new int[MaxAtom];
+            Dictionary<int, int[]> ring = new Dictionary<int, int[]>(); // ring number -> atom, bond
+            Stack<int> branch = new Stack<int>();
+            int prev = -1, bond = 0, p = 0;
+            while (p < SMILES.Length)
+            {
+                char c = SMILES[p];
+                int code = 0;
+                if (c == '(') { if (prev < 0) return 1000; branch.Push(prev); p++; continue; }
+                if (c == ')') { if (branch.Count == 0 || bond != 0) return 1000; prev = branch.Pop(); p++; continue; }
+                if (c == '-' || c == ':' || c == '/' || c == '\\') { bond = 1; p++; continue; }
+                if (c == '=') { bond = 2; p++; continue; }
+                if (c == '#') { bond = 3; p++; continue; }
+                if (char.IsDigit(c) || c == '%')
+                {
+                    int no;
+                    if (c == '%')
+                    {
+                        if (p + 2 >= SMILES.Length || !int.TryParse(SMILES.Substring(p + 1, 2), out no)) return 1000;
+                        p += 3;
+                    }
+                    else { no = c - '0'; p++; }
+                    if (prev < 0) return 1000;
+                    if (ring.ContainsKey(no))
+                    {
+                        int[] open = ring[no];
+                        ring.Remove(no);
+                        if (open[0] == prev || MMS[open[0]][prev] != 0) return 1000;
+                        Bond(open[0], prev, bond != 0 ? bond : open[1]);
+                    }
+                    else ring[no] = new int[] { prev, bond };
+                    bond = 0;
+                    continue;
+                }
+                if (c == '[')
+                {
+                    int end = SMILES.IndexOf(']', p);
+                    if (end < 0) return 1000;
+                    string a = SMILES.Substring(p + 1, end - p - 1).TrimStart("0123456789".ToCharArray());
+                    p = end + 1;
+                    if (a.Length == 0) return 1000;
+                    if (a[0] == 'H' && (a.Length == 1 || !char.IsLower(a[1])))
+                    { bond = 0; continue; } // an explicit hydrogen atom is left out with its bond
+                    if (char.IsLower(a[0]))
+                        code = (a.Length > 1 && char.IsLower(a[1])) ? 0 : Lookup(char.ToUpper(a[0]).ToString()) + 110;
+                    else if (a.Length > 1 && char.IsLower(a[1]) && Lookup(a.Substring(0, 2)) > 0)
+                        code = Lookup(a.Substring(0, 2));
+                    else
+                        code = Lookup(a.Substring(0, 1));
+                    if (a[0] == '*') code = 105;
+                }
+                else if (c == '*') { code = 105; p++; }
+                else if (c == 'C' && p + 1 < SMILES.Length && SMILES[p + 1] == 'l') { code = 17; p += 2; }
+                else if (c == 'B' && p + 1 < SMILES.Length && SMILES[p + 1] == 'r') { code = 35; p += 2; }
+                else if ("BCNOPSFI".IndexOf(c) >= 0) { code = Lookup(c.ToString()); p++; }
+                else if ("cnos".IndexOf(c) >= 0) { code = Lookup(char.ToUpper(c).ToString()) + 110; p++; }
+                else return 1000; // '.', '$', an unknown letter or any other character
+                if (Array.IndexOf(Known, code) < 0 || NNS >= MaxAtom) return 1000;
+                MMS[NNS][NNS] = code;
+                if (prev >= 0) Bond(prev, NNS, bond);
+                prev = NNS;
+                NNS++;
+                bond = 0;
+            }
+            if (NNS == 0 || ring.Count > 0 || branch.Count > 0 || bond != 0) return 1000;
+            return 0;
+        } // End of Start_ana_Smiles
+
+        /// <summary>
+        /// Writes the bond both ways. An implicit bond (0) is single, and a bond between two
+        /// aromatic atoms is always 1, as the ring walkers of the analyser test.
+        /// </summary>
+        void Bond(int i, int j, int order)
+        {
+            if (order == 0 || (MMS[i][i] > 110 && MMS[j][j] > 110)) order = 1;
+            MMS[i][j] = MMS[j][i] = order;
+        }
+
+        /// <summary>
+        /// Atomic number of an element symbol from VALRIREN.atomdata, or 0 when it has none.
+        /// </summary>
+        static int Lookup(string symbol)
+        {
+            for (int i = 1; i < VALRIREN.atomdata.Length; i++)
+                if (VALRIREN.atomdata[i][0] == symbol) return Convert.ToInt32(VALRIREN.atomdata[i][1]);
+            return 0;
+        }
+    }
+}

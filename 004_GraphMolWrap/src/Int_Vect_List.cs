@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace GraphMolWrap {
+
+public class Int_Vect_List : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal Int_Vect_List(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Int_Vect_List obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Int_Vect_List() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          RDKFuncsPINVOKE.delete_Int_Vect_List(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Int_Vect_List() : this(RDKFuncsPINVOKE.new_Int_Vect_List(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int size() {
+    int ret = RDKFuncsPINVOKE.Int_Vect_List_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Reads the native element at index; an index out of range raises the native error as an
+  /// ApplicationException.
+  /// </summary>
+  public Int_Vect get(int index) {
+    Int_Vect ret = new Int_Vect(RDKFuncsPINVOKE.Int_Vect_List_get(swigCPtr, index), true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void Add(Int_Vect x) {
+    RDKFuncsPINVOKE.Int_Vect_List_Add(swigCPtr, Int_Vect.getCPtr(x));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}

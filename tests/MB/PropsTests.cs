@@ -1,0 +1,92 @@
+using System;
+using System.Globalization;
+using Xunit;
+
+namespace Tests.MBTests
+{
+    // The estimators keep their molecule in static tables: one collection with the other MB tests.
+    [Collection("MB statics")]
+    public class PropsTests
+    {
+        public PropsTests() { CultureInfo.CurrentCulture = CultureInfo.InvariantCulture; }
+
+        static double D(string s) { return double.Parse(s, CultureInfo.InvariantCulture); }
+
+        // Ethanol (general path), benzene (all groups hydrocarbon: dP, dH at the 0.1 floor) and
+        // acetic acid (the small-acid term). Formula, MW and element counts are exact; Tb, density
+        // and the Hansen parameters only in a sensible range (several values rest on standard
+        // relations, see the README).
+        [Theory]
+        [InlineData("CCO", "C2H6O", 46.068, 2, 6, 1)]
+        [InlineData("c1ccccc1", "C6H6", 78.108, 6, 6, 0)]
+        [InlineData("CC(=O)O", "C2H4O2", 60.052, 2, 4, 2)]
+        public void VALRIRENGetPropsGivesTheSixtyFieldLine(string smiles, string formula, double mw, int c, int h, int o)
+        {
+            string[] f = new VALRIREN.VALRIREN().GetProps(smiles).Split('\t');
+            Assert.Equal(60, f.Length);
+            Assert.Equal(formula, f[59]);
+            Assert.Equal(mw, D(f[5]), 6);
+            Assert.Equal(new[] { c, h, o }, new[] { int.Parse(f[39]), int.Parse(f[40]), int.Parse(f[46]) });
+            Assert.Equal(c + o, int.Parse(f[38]));
+            AssertSensible(D(f[0]), D(f[1]), D(f[2]), D(f[6]), D(f[10]), o == 0);
+        }
+
+        [Theory]
+        [InlineData("CCO", "C2H6O", 46.1, 2, 6, 1)]
+        [InlineData("c1ccccc1", "C6H6", 78.1, 6, 6, 0)]
+        [InlineData("CC(=O)O", "C2H4O2", 60.1, 2, 4, 2)]
+        public void MBGetPropsGivesTheOKLine(string smiles, string formula, double mw, int c, int h, int o)
+        {
+            string[] f = new MB.MB().GetProps(smiles, 298.15).Split('\t');
+            Assert.Equal(new[] { "OK", "Formula", formula, "FGList" }, f[..4]);
+            Assert.Equal(new[] { "NProps", "58", "Props" }, f[5..8]);
+            Assert.Equal(8 + 200, f.Length);
+            Assert.Equal(mw, D(f[8 + 5]));
+            Assert.Equal(new double[] { c + o, c, h, o }, new[] { D(f[8 + 38]), D(f[8 + 39]), D(f[8 + 40]), D(f[8 + 46]) });
+            AssertSensible(D(f[8]), D(f[9]), D(f[10]), D(f[8 + 6]), D(f[8 + 10]), o == 0);
+        }
+
+        static void AssertSensible(double dD, double dP, double dH, double density, double tb, bool hydrocarbon)
+        {
+            Assert.InRange(dD, 14.0, 20.0);
+            Assert.InRange(density, 0.75, 1.1);
+            Assert.InRange(tb, 250.0, 450.0);
+            if (hydrocarbon) { Assert.Equal(new[] { 0.1, 0.1 }, new[] { dP, dH }); }
+            else { Assert.InRange(dP, 5.0, 12.0); Assert.InRange(dH, 10.0, 20.0); }
+        }
+
+        [Fact]
+        public void MBMatrixInputEqualsTheSmilesAndBadMatricesFail()
+        {
+            MB.MB mb = new MB.MB();
+            Assert.Equal(mb.GetProps("CCO", 298.15), mb.GetProps("MM6\t1\t0\n1\t6\t1\n0\t1\t8", 298.15));
+            Assert.Equal("Failed", mb.GetProps("MM6\t0\n0\t8", 298.15));   // two unconnected atoms
+            Assert.Equal("Failed", mb.GetProps("MM6\t1\n1\t54", 298.15));  // Xe: no group takes it
+        }
+
+        // Away from 298.15 K GetProps runs Tdep from the 298 K values: the liquid expands and its
+        // vapour pressure (MB.TVals[6]) rises with temperature.
+        [Fact]
+        public void TdepMovesDensityAndVapourPressureWithTemperature()
+        {
+            MB.MB mb = new MB.MB();
+            double d298 = D(mb.GetProps("CCO", 298.15).Split('\t')[8 + 6]);
+            double d310 = D(mb.GetProps("CCO", 310.0).Split('\t')[8 + 6]);
+            double p310 = MB.MB.TVals[6];
+            double d330 = D(mb.GetProps("CCO", 330.0).Split('\t')[8 + 6]);
+            double p330 = MB.MB.TVals[6];
+            Assert.True(d298 > d310 && d310 > d330, $"{d298} {d310} {d330}");
+            Assert.True(p330 > p310 && p310 > 0, $"{p310} {p330}");
+        }
+
+        [Fact]
+        public void WilsonGivesFourNumbersOrFailed()
+        {
+            string[] w = new MB.Wilson().GetWilson("CCO", "CCCCCC", 351.4, 342.0).Split('\t');
+            Assert.Equal(4, w.Length);
+            Assert.All(w, x => Assert.True(double.IsFinite(D(x)), x));
+            // a molecule GetProps cannot read must not leave the previous molecule's values in use
+            Assert.Equal("Failed", new MB.Wilson().GetWilson("CCO", "[Na]", 351.4, 373.15));
+        }
+    }
+}
