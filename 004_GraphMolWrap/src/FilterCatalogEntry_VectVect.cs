@@ -32,6 +32,22 @@ public class FilterCatalogEntry_VectVect : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public int size() {
+    int ret = RDKFuncsPINVOKE.FilterCatalogEntry_VectVect_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The descriptions of the catalog entries that the index-th SMILES matched; empty when it matched
+  /// none. An index out of range raises the native error.
+  /// </summary>
+  public Str_Vect get(int index) {
+    Str_Vect ret = new Str_Vect(RDKFuncsPINVOKE.FilterCatalogEntry_VectVect_get(swigCPtr, index), true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

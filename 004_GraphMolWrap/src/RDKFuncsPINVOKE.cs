@@ -1860,6 +1860,10 @@ class RDKFuncsPINVOKE {
   [DllImport("GraphMolWrap")] public static extern void delete_EBV_Vect(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern void delete_ExplicitBitVect(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern void delete_FilterCatalogEntry_VectVect(HandleRef a1);
+  [DllImport("GraphMolWrap")] public static extern int FilterCatalogEntry_VectVect_size(HandleRef a1);
+  [DllImport("GraphMolWrap")] public static extern IntPtr FilterCatalogEntry_VectVect_get(HandleRef a1, int a2);
+  [DllImport("GraphMolWrap")] public static extern IntPtr new_FilterCatalog(uint a1);
+  [DllImport("GraphMolWrap")] public static extern void delete_FilterCatalog(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern void delete_HeteroatomIterator(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern void delete_Int_Int_Vect_List_Map(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern void delete_Int_List(HandleRef a1);

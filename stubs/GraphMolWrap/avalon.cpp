@@ -33,8 +33,8 @@ using namespace RDKit;
 typedef SparseIntVect<std::uint32_t> CountFP;
 
 static const int SSS_BITS = 0x1, SIMILARITY_BITS = 0x3;
-GMW_API int avalonSSSBits_get() { return SSS_BITS; }
-GMW_API int avalonSimilarityBits_get() { return SIMILARITY_BITS; }
+GMW_API int avalonSSSBits_get() { GMW_TRY return SSS_BITS; GMW_CATCH(0) }
+GMW_API int avalonSimilarityBits_get() { GMW_TRY return SIMILARITY_BITS; GMW_CATCH(0) }
 
 // Reads SMILES or a mol block; null when the text cannot be read.
 static RWMol *parse(const char *data, bool isSmiles) {

@@ -12,7 +12,7 @@ typedef std::map<std::string, std::string> StrStrMap;
 
 static ChemicalReaction &rxn(void *h) { return ref<ChemicalReaction>(h); }
 // The reaction queries need the reactant matchers; a freshly read reaction has not built them yet.
-static const ChemicalReaction &initrxn(void *h) {
+static ChemicalReaction &initrxn(void *h) {
   if (!rxn(h).isInitialized()) rxn(h).initReactantMatchers();
   return rxn(h);
 }
@@ -156,12 +156,12 @@ GMW_API void *getReactingAtoms__SWIG_1(void *r) {
   GMW_TRY return new VECT_INT_VECT(getReactingAtoms(initrxn(r))); GMW_CATCH(nullptr)
 }
 GMW_API void addRecursiveQueriesToReaction__SWIG_0(void *r, void *queries, const char *propName, void *labels) {
-  GMW_TRY addRecursiveQueriesToReaction(rxn(r), ref<std::map<std::string, ROMOL_SPTR>>(queries), str(propName),
+  GMW_TRY addRecursiveQueriesToReaction(initrxn(r), ref<std::map<std::string, ROMOL_SPTR>>(queries), str(propName),
                                         (std::vector<std::vector<std::pair<unsigned int, std::string>>> *)labels);
   GMW_CATCH()
 }
 GMW_API void addRecursiveQueriesToReaction__SWIG_1(void *r, void *queries, const char *propName) {
-  GMW_TRY addRecursiveQueriesToReaction(rxn(r), ref<std::map<std::string, ROMOL_SPTR>>(queries), str(propName));
+  GMW_TRY addRecursiveQueriesToReaction(initrxn(r), ref<std::map<std::string, ROMOL_SPTR>>(queries), str(propName));
   GMW_CATCH()
 }
 

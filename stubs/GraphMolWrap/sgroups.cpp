@@ -16,7 +16,9 @@ typedef SubstanceGroup SG;
 static SG &sg(void *h) { return ref<SG>(h); }
 static std::vector<int> *ints(const std::vector<unsigned int> &v) { return new std::vector<int>(v.begin(), v.end()); }
 
-GMW_API void *SubstanceGroup_SWIGSmartPtrUpcast(void *h) { return h ? static_cast<RDProps *>((SG *)h) : nullptr; }
+GMW_API void *SubstanceGroup_SWIGSmartPtrUpcast(void *h) {
+  GMW_TRY return h ? static_cast<RDProps *>((SG *)h) : nullptr; GMW_CATCH(nullptr)
+}
 GMW_API void *new_SubstanceGroup__SWIG_0(void *m, const char *type) { GMW_TRY return new SG(&mol(m), str(type)); GMW_CATCH(nullptr) }
 GMW_API void *new_SubstanceGroup__SWIG_1(void *other) { GMW_TRY return new SG(sg(other)); GMW_CATCH(nullptr) }
 GMW_API void delete_SubstanceGroup(void *h) { GMW_TRY delete (SG *)h; GMW_CATCH() }

@@ -109,7 +109,7 @@ GMW_API void *combineMols__SWIG_1(void *a, void *b) { GMW_TRY return own(combine
 // The C# side passes the bond indices (and receives the cut counts) as Int_Vect.
 static void *fragment(void *m, void *bonds, bool addDummies, void *labels, void *nCuts) {
   const auto &b = ref<std::vector<int>>(bonds);
-  std::vector<unsigned int> idx(b.begin(), b.end()), cuts;
+  std::vector<unsigned int> idx(b.begin(), b.end()), cuts(mol(m).getNumAtoms(), 0);
   void *res = own(MolFragmenter::fragmentOnBonds(mol(m), idx, addDummies,
                                   (std::vector<std::pair<unsigned int, unsigned int>> *)labels, nullptr,
                                   nCuts ? &cuts : nullptr));

@@ -42,6 +42,17 @@ public class SubstructTests {
     Assert.Equal(1, RDKFuncs.queryBondIsSingleOrAromatic(phenol.getBondWithIdx(0)));
     Assert.Equal(0, RDKFuncs.queryIsBondInRing(phenol.getBondWithIdx(6)));
   }
+
+  [Fact]
+  public void FilterCatalogFlagsCatecholButNotPhenol() {
+    Str_Vect smiles = new Str_Vect();
+    smiles.Add(RDKFuncs.MolBlockToMol(ButaneAndPhenol.Phenol).MolToSmiles());
+    smiles.Add("Oc1ccccc1O");
+    FilterCatalogEntry_VectVect hits = RDKFuncs.RunFilterCatalog(new FilterCatalog(14), smiles);  // PAINS A+B+C
+    Assert.Equal(2, hits.size());
+    Assert.Equal(0, hits.get(0).size());
+    Assert.StartsWith("catechol", hits.get(1).get(0));
+  }
 }
 
 }

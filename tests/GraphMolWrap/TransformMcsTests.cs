@@ -19,6 +19,10 @@ public class TransformMcsTests {
     ROMol pieces = RDKFuncs.fragmentOnBonds(chloroethanol, bonds);
     Assert.Equal(6u, pieces.getNumAtoms());
     Assert.Equal(2, pieces.MolToSmiles().Split('.').Length);
+    // asked for, the cut count of each atom comes back: the bond's two carbons were cut once
+    Int_Vect cuts = new Int_Vect();
+    RDKFuncs.fragmentOnBonds(chloroethanol, bonds, true, null, cuts);
+    Assert.Equal(new[] { 0, 1, 1, 0 }, new[] { cuts.get(0), cuts.get(1), cuts.get(2), cuts.get(3) });
     Assert.Equal("c1ccccc1", RDKFuncs.MurckoDecompose(MolText.Mol("C C C C C C C", "1=2 2-3 3=4 4-5 5=6 6-1 1-7")).MolToSmiles());
   }
 
