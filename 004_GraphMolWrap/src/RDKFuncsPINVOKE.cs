@@ -1815,6 +1815,10 @@ class RDKFuncsPINVOKE {
   [DllImport("GraphMolWrap")] public static extern IntPtr new_StringMolMap();
   [DllImport("GraphMolWrap")] public static extern int StringMolMap_size(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern IntPtr StringMolMap_get(HandleRef a1, [MarshalAs(UnmanagedType.LPUTF8Str)] string a2);
+  [DllImport("GraphMolWrap")] public static extern IntPtr new_StringMolMap_Vect();
+  [DllImport("GraphMolWrap")] public static extern void delete_StringMolMap_Vect(HandleRef a1);
+  [DllImport("GraphMolWrap")] public static extern int StringMolMap_Vect_size(HandleRef a1);
+  [DllImport("GraphMolWrap")] public static extern IntPtr StringMolMap_Vect_get(HandleRef a1, int a2);
   [DllImport("GraphMolWrap")] public static extern IntPtr new_Int_Pair(int a1, int a2);
   [DllImport("GraphMolWrap")] public static extern int Int_Pair_first_get(HandleRef a1);
   [DllImport("GraphMolWrap")] public static extern int Int_Pair_second_get(HandleRef a1);

@@ -15,10 +15,8 @@ static RGDParams &prm(void *p) { return ref<RGDParams>(p); }
 static void asRW(ROMOL_SPTR &m) {
   if (m && !dynamic_cast<RWMol *>(m.get())) m.reset(new RWMol(*m));
 }
-// A null result container (the C# side cannot make one) keeps the decomposition's rows to itself.
 static unsigned int rows(void *cores, void *ms, void *out, void *unmatched, const RGDParams &p) {
-  RGroupRows kept;
-  auto &r = out ? ref<RGroupRows>(out) : kept;
+  auto &r = ref<RGroupRows>(out);
   unsigned int n = RGroupDecompose(ref<MolVect>(cores), ref<MolVect>(ms), r, (std::vector<unsigned int> *)unmatched, p);
   for (auto &row : r)
     for (auto &kv : row) asRW(kv.second);

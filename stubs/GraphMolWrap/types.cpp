@@ -125,6 +125,12 @@ GMW_API int StringMolMap_size(void *h) { GMW_TRY return (int)ref<StringMolMap>(h
 GMW_API void *StringMolMap_get(void *h, const char *key) {
   GMW_TRY return new MolSptr(ref<StringMolMap>(h).at(str(key))); GMW_CATCH(nullptr)
 }
+GMW_API void *new_StringMolMap_Vect() { GMW_TRY return new std::vector<StringMolMap>(); GMW_CATCH(nullptr) }
+GMW_API void delete_StringMolMap_Vect(void *h) { GMW_TRY delete (std::vector<StringMolMap> *)h; GMW_CATCH() }
+GMW_API int StringMolMap_Vect_size(void *h) { GMW_TRY return (int)ref<std::vector<StringMolMap>>(h).size(); GMW_CATCH(0) }
+GMW_API void *StringMolMap_Vect_get(void *h, int index) {
+  GMW_TRY return new StringMolMap(ref<std::vector<StringMolMap>>(h).at(index)); GMW_CATCH(nullptr)
+}
 
 // Pairs and points.
 GMW_API void *new_Int_Pair(int first, int second) { GMW_TRY return new IntPair(first, second); GMW_CATCH(nullptr) }
