@@ -183,8 +183,8 @@ namespace VALRIREN
             {
                 return "Can't use some of the atoms";
             }
-            // NNS counts one slot more than the atoms used here, so natoms is NNS - 1 and the
-            // group analyser is later given natoms + 1, that is NNS again.
+            // NNS is the heavy-atom count; natoms is NNS - 1 and the group analyser is later
+            // given natoms + 1, that is NNS again.
             natoms = SM.NNS - 1;
             // copy matrix
             for (int i = 0; i < TF; i++) MM[i] = new int[SM.NNS];

@@ -26,7 +26,8 @@ GMW_API double computeDihedralAngle(void *p1, void *p2, void *p3, void *p4) {
 GMW_API double computeSignedDihedralAngle(void *p1, void *p2, void *p3, void *p4) {
   GMW_TRY return RDGeom::computeSignedDihedralAngle(ref<P3>(p1), ref<P3>(p2), ref<P3>(p3), ref<P3>(p4)); GMW_CATCH(0.0)
 }
-// pos: 3 doubles per point; r, t, d: the caller's arrays of 4 points, 2 points and 2 doubles.
+// pos: 3 doubles per point. The toolkit fills arrays of 4 points (r), 2 points (t) and 2 doubles (d);
+// the C# side passes a single object for each, which receives the first element.
 GMW_API void computeDihedral__SWIG_10(void *pos, unsigned int i1, unsigned int i2, unsigned int i3, unsigned int i4, void *dihedral) {
   GMW_TRY ForceFieldsHelper::computeDihedral((const double *)pos, i1, i2, i3, i4, (double *)dihedral); GMW_CATCH()
 }
@@ -34,7 +35,11 @@ GMW_API void computeDihedral__SWIG_11(void *pos, unsigned int i1, unsigned int i
   computeDihedral__SWIG_10(pos, i1, i2, i3, i4, nullptr);
 }
 GMW_API void computeDihedral__SWIG_12(void *p1, void *p2, void *p3, void *p4, void *dihedral, void *cosPhi, void *r, void *t, void *d) {
-  GMW_TRY ForceFieldsHelper::computeDihedral(&ref<P3>(p1), &ref<P3>(p2), &ref<P3>(p3), &ref<P3>(p4), (double *)dihedral, (double *)cosPhi, (P3 *)r, (P3 *)t, (double *)d);
+  GMW_TRY P3 rs[4], ts[2]; double ds[2];
+  ForceFieldsHelper::computeDihedral(&ref<P3>(p1), &ref<P3>(p2), &ref<P3>(p3), &ref<P3>(p4), (double *)dihedral, (double *)cosPhi, rs, ts, ds);
+  if (r) *(P3 *)r = rs[0];
+  if (t) *(P3 *)t = ts[0];
+  if (d) *(double *)d = ds[0];
   GMW_CATCH()
 }
 GMW_API void computeDihedral__SWIG_13(void *p1, void *p2, void *p3, void *p4, void *dh, void *c, void *r, void *t) { computeDihedral__SWIG_12(p1, p2, p3, p4, dh, c, r, t, nullptr); }

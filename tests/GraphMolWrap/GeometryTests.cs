@@ -72,6 +72,10 @@ M  END
     double signedUp = RDKFuncs.computeSignedDihedralAngle(p1, p2, p3, up);
     Assert.Equal(Math.PI / 2, Math.Abs(signedUp), 6);
     Assert.Equal(-signedUp, RDKFuncs.computeSignedDihedralAngle(p1, p2, p3, down), 6);
+    // r and t take the toolkit's first bond vector (p1 - p2) and the normal of the first plane
+    Point3D r = new Point3D(0, 0, 0), t = new Point3D(0, 0, 0);
+    RDKFuncs.computeDihedral(p1, p2, p3, up, null, null, r, t);
+    Assert.Equal(new[] { 1.0, 0.0, -1.0 }, new[] { r.x, r.z, t.y });
   }
 
   [Fact]

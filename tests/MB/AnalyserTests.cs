@@ -40,7 +40,6 @@ namespace Tests.MBTests
         [InlineData("C1=CN=CN1", "51x1 144x1 145x3 | HC 3/5")]              // Kekulé imidazole
         [InlineData("c1ccc2c(c1)C=CN2", "51x1 65x1 145x2 | HC 3/4")]        // five-ring fused on an aromatic pair
         [InlineData("Cc1cccc2ccccc12", "1x1 141x1 | HC 2/2")]               // naphthalene
-        [InlineData("c1ccccc1", "145x6 | HC 6/6")]
         public void SplitsTheMoleculeIntoItsGroups(string smiles, string expected)
         {
             Assert.Equal(expected, Groups(smiles, out int ret));

@@ -47,6 +47,16 @@ namespace Tests.MBTests
             Assert.InRange(D(d, "PST"), 25.0, 50.0);
         }
 
+        // A side-chain group that stands on two rows of the group table (the CH2CH2 of a hexyl) counts
+        // once, so the main chain stays the CH2-CH of polypropylene.
+        [Fact]
+        public void ATwoRowSideChainGroupCountsOnce()
+        {
+            MB.MB mb = new MB.MB();
+            double main = D(Fields(mb.GetProps("*CC(*)C", 298.15)), "PVolMain");
+            Assert.Equal(main, D(Fields(mb.GetProps("*CC(*)CCCCCC", 298.15)), "PVolMain"), 9);
+        }
+
         // A repeat unit with a group the polymer group table has no slot for (a main-chain C#C)
         // is not taken by the polymer branch: it gets the small-molecule line.
         [Fact]

@@ -17,8 +17,10 @@ namespace MB
             MB.EstType4Poly = 0; MB.MethylMain = 0; MB.MethylMainB = 0;
             for (int i = 0; i < MB.NN; i++)
             {
-                int t = MB.MMF[i][i];
-                if (t < 1 || t > 172 || MB.MaSd[i] != 1) continue;
+                int t = MB.MMF[i][i] % 1000, k = 0;
+                // a group standing on two rows (heads t and t or 1000 + t, one serial) counts once
+                while (k < i && (MB.MMF[k][k] % 1000 != t || MB.MMFN[k] != MB.MMFN[i])) k++;
+                if (t < 1 || t > 172 || MB.MaSd[i] != 1 || k < i) continue;
                 MB.TFNUMb[t]++;
                 int nO = 0;
                 for (int j = 0; j < MB.NN; j++)
@@ -31,7 +33,8 @@ namespace MB
                 }
                 if ((t == 2 || t == 11) && nO == 2) MB.EstType4Poly = 1;
             }
-            for (int t = 1; t <= 172; t++) { MB.TFNUMa[t] = MB.TFNUM[t] - MB.TFNUMb[t]; }
+            // the CH2CH2 rows that MB2nd merged into an OCH2CH2 (112, on the 1112 row) keep code 23
+            for (int t = 1; t <= 172; t++) { MB.TFNUMb[t] = Math.Min(MB.TFNUMb[t], MB.TFNUM[t]); MB.TFNUMa[t] = MB.TFNUM[t] - MB.TFNUMb[t]; }
             MB.isPEG = MB.TFNUMa[112];
         }
     }
