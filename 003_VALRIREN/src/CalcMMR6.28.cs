@@ -61,25 +61,25 @@ namespace VALRIREN
             return Rim.ThorntonComb(n[1], n[2], n[4] + n[5] + n[6] + n[7], n[9], n[11], n[10], n[12], n[3]);
         }
 
-        // The first commit holds no model of this property (standard heat of formation).
+        // No fitted model of this property (standard heat of formation) exists: NaN.
         public double calcStdHF(int[] JBK)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (standard Gibbs energy of formation).
+        // No fitted model of this property (standard Gibbs energy of formation) exists: NaN.
         public double calcStGEF(int[] JBK)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (Abraham A).
+        // No fitted model of this property (Abraham A) exists: NaN.
         public double AbraACT50(int[] JBK, double FGF)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (Abraham B).
+        // No fitted model of this property (Abraham B) exists: NaN.
         public double AbraBCT3(int[] JBK, double FGF)
         {
             return double.NaN;
@@ -134,13 +134,13 @@ namespace VALRIREN
             return Math.Pow(10.0, Rim.calcPc14GA(JBK, SA, Ov, a[0], a[3], a[4], a[5]));
         }
 
-        // The first commit holds no model of this property (the net cohesion term).
+        // No fitted model of this property (the net cohesion term) exists: NaN.
         public double calcdNet23(int[] JBK, double FGF, double Ov, double LasEDA, double CosVM)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (log OH-radical rate).
+        // No fitted model of this property (log OH-radical rate) exists: NaN.
         public double CalcLogOHR23GA(int[] JBK, double FGF, double invSA, double RI, double dDorg)
         {
             return double.NaN;

@@ -1,30 +1,71 @@
 using System;
-using MBS = MB.MB;
 
 namespace VALRIREN
 {
     internal partial class FENVAVIKAll6
     {
+        // MB's own tables, kept while ToMB has MB's statics pointing at this analyser's.
+        int[][] MBMMG, MBMMF;
+        int[] MBMMFN, MBTFC, MBTFNUM, MBRCC;
+        double[] MBRC;
+        int MBNN, MBRing2P, MBRing34;
+
         /// <summary>
-        /// Runs one of MB's isType detectors over this analyser's tables. MB's statics carry the
-        /// same names (MMG, MMF, MMFN, TFC, TFNUM, RCC, RC, NN, Ring2P, Ring34), so they are pointed
-        /// at these arrays for the call and put back afterwards; the ring counters come back here.
+        /// Points MB's statics, which carry the same names (MMG, MMF, MMFN, TFC, TFNUM, RCC, RC, NN,
+        /// Ring2P, Ring34), at this analyser's tables, so that one of MB's isType detectors runs
+        /// over them. FromMB puts MB's own back.
         /// </summary>
-        int ByMB(Func<global::MB.isType, int> detector)
+        global::MB.isType ToMB()
         {
-            var saved = (MBS.MMG, MBS.MMF, MBS.MMFN, MBS.TFC, MBS.TFNUM, MBS.RCC, MBS.RC, MBS.NN, MBS.Ring2P, MBS.Ring34);
-            (MBS.MMG, MBS.MMF, MBS.MMFN, MBS.TFC, MBS.TFNUM, MBS.RCC, MBS.RC, MBS.NN, MBS.Ring2P, MBS.Ring34)
-                = (MMG, MMF, MMFN, TFC, TFNUM, RCC, Array.ConvertAll(RC, r => (double)r), NN, Ring2P, Ring34);
-            int a = detector(new global::MB.isType());
-            (Ring2P, Ring34) = (MBS.Ring2P, MBS.Ring34);
-            (MBS.MMG, MBS.MMF, MBS.MMFN, MBS.TFC, MBS.TFNUM, MBS.RCC, MBS.RC, MBS.NN, MBS.Ring2P, MBS.Ring34) = saved;
-            return a;
+            MBMMG = global::MB.MB.MMG;
+            MBMMF = global::MB.MB.MMF;
+            MBMMFN = global::MB.MB.MMFN;
+            MBTFC = global::MB.MB.TFC;
+            MBTFNUM = global::MB.MB.TFNUM;
+            MBRCC = global::MB.MB.RCC;
+            MBRC = global::MB.MB.RC;
+            MBNN = global::MB.MB.NN;
+            MBRing2P = global::MB.MB.Ring2P;
+            MBRing34 = global::MB.MB.Ring34;
+            global::MB.MB.MMG = MMG;
+            global::MB.MB.MMF = MMF;
+            global::MB.MB.MMFN = MMFN;
+            global::MB.MB.TFC = TFC;
+            global::MB.MB.TFNUM = TFNUM;
+            global::MB.MB.RCC = RCC;
+            global::MB.MB.RC = new double[RC.Length];
+            for (int i = 0; i < RC.Length; i++) global::MB.MB.RC[i] = RC[i];
+            global::MB.MB.NN = NN;
+            global::MB.MB.Ring2P = Ring2P;
+            global::MB.MB.Ring34 = Ring34;
+            return new global::MB.isType();
         }
-        public int isRes2PRing() { return ByMB(t => t.isRes2PRing()); }
-        public int isRes2PRingB() { return ByMB(t => t.isRes2PRingB()); }
-        public int isResC6() { return ByMB(t => t.isResC6()); }
-        public int isPh() { return ByMB(t => t.isPh()); }
-        public int isOtherres() { return ByMB(t => t.isOtherres()); }
+
+        /// <summary>
+        /// Brings the ring counters the detector left back here, puts MB's own tables back and
+        /// returns the detector's result.
+        /// </summary>
+        int FromMB(int found)
+        {
+            Ring2P = global::MB.MB.Ring2P;
+            Ring34 = global::MB.MB.Ring34;
+            global::MB.MB.MMG = MBMMG;
+            global::MB.MB.MMF = MBMMF;
+            global::MB.MB.MMFN = MBMMFN;
+            global::MB.MB.TFC = MBTFC;
+            global::MB.MB.TFNUM = MBTFNUM;
+            global::MB.MB.RCC = MBRCC;
+            global::MB.MB.RC = MBRC;
+            global::MB.MB.NN = MBNN;
+            global::MB.MB.Ring2P = MBRing2P;
+            global::MB.MB.Ring34 = MBRing34;
+            return found;
+        }
+        public int isRes2PRing() { return FromMB(ToMB().isRes2PRing()); }
+        public int isRes2PRingB() { return FromMB(ToMB().isRes2PRingB()); }
+        public int isResC6() { return FromMB(ToMB().isResC6()); }
+        public int isPh() { return FromMB(ToMB().isPh()); }
+        public int isOtherres() { return FromMB(ToMB().isOtherres()); }
 
         /// <summary>
         /// Converts the first Kekulé five-membered ring x-a=b-c=d-x whose x code is in xs: a to d

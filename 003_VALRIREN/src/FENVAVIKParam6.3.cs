@@ -1,5 +1,3 @@
-using MBS = MB.MB;
-
 namespace VALRIREN
 {
     public partial class FENVAVIKParam6
@@ -15,8 +13,18 @@ namespace VALRIREN
         public int get_param()
         {
             new global::MB.ReadFENVAVIK().ReadFENVAVIKParam();
-            (MS, FLGMW, FLGHD, FLGHA, FLGRN, FLGH, FLGF, FLGCl, FLGBr, FLGI, FLGNOPS, HAmHal)
-                = (MBS.MS, MBS.FLGMW, MBS.FLGHD, MBS.FLGHA, MBS.FLGRN, MBS.FLGH, MBS.FLGF, MBS.FLGCl, MBS.FLGBr, MBS.FLGI, MBS.FLGNOPS, MBS.HAmHal);
+            MS = global::MB.MB.MS;
+            FLGMW = global::MB.MB.FLGMW;
+            FLGHD = global::MB.MB.FLGHD;
+            FLGHA = global::MB.MB.FLGHA;
+            FLGRN = global::MB.MB.FLGRN;
+            FLGH = global::MB.MB.FLGH;
+            FLGF = global::MB.MB.FLGF;
+            FLGCl = global::MB.MB.FLGCl;
+            FLGBr = global::MB.MB.FLGBr;
+            FLGI = global::MB.MB.FLGI;
+            FLGNOPS = global::MB.MB.FLGNOPS;
+            HAmHal = global::MB.MB.HAmHal;
             CalcMMR6 CMR = new CalcMMR6();
             int[] one = new int[173];
             for (int i = 1; i <= 172; i++)

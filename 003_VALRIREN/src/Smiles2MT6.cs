@@ -7,13 +7,16 @@ namespace VALRIREN
     /// Reads one SMILES string into the hydrogen-suppressed atom matrix the group analyser works
     /// on: MMS[i][i] is the atom code (atomic number, lowercase aromatic atoms Z + 110, '*' 105),
     /// MMS[i][j] the bond order (1, 2, 3; every bond between two aromatic atoms 1), atoms in the
-    /// order they appear. Charges, isotopes, stereo marks and hydrogens are dropped. One instance is
-    /// reused, so every call starts from empty state.
+    /// order they appear. Charges, isotopes, stereo marks and hydrogens are dropped. An aromatic
+    /// ring system in which some atom carries a double bond out of the ring, and a nitro group
+    /// written N(=O)=O, are handed on as their Kekulé and charged spellings give them. One instance
+    /// is reused, so every call starts from empty state.
     /// </summary>
     public class Smiles2MT6
     {
         public int NNS;
         public int[][] MMS;
+        int[] BracketH; // 1 for an atom written with its hydrogen in brackets, as [nH]
         static int MaxAtom = 120;
         /// <summary>
         /// Atom codes the analyser has readers for: the elements of the group tables, the metals
@@ -31,6 +34,7 @@ namespace VALRIREN
             NNS = 0;
             MMS = new int[MaxAtom][];
             for (int i = 0; i < MaxAtom; i++) MMS[i] = new int[MaxAtom];
+            BracketH = new int[MaxAtom];
             Dictionary<int, int[]> ring = new Dictionary<int, int[]>(); // ring number -> atom, bond
             Stack<int> branch = new Stack<int>();
             int prev = -1, bond = 0, p = 0;
@@ -80,6 +84,7 @@ namespace VALRIREN
                     else
                         code = Lookup(a.Substring(0, 1));
                     if (a[0] == '*') code = 105;
+                    if (NNS < MaxAtom && a.IndexOf('H') > 0) BracketH[NNS] = 1;
                 }
                 else if (c == '*') { code = 105; p++; }
                 else if (c == 'C' && p + 1 < SMILES.Length && SMILES[p + 1] == 'l') { code = 17; p += 2; }
@@ -95,8 +100,100 @@ namespace VALRIREN
                 bond = 0;
             }
             if (NNS == 0 || ring.Count > 0 || branch.Count > 0 || bond != 0) return 1000;
+            int[] system = new int[NNS];
+            for (int i = 0; i < NNS; i++)
+            {
+                if (MMS[i][i] > 110 && system[i] == 0) Kekulize(i, system);
+                // a nitrogen with two double bonds to oxygen keeps the first: N(=O)-O
+                int oxygens = 0;
+                for (int j = 0; j < NNS; j++)
+                {
+                    if (MMS[i][i] != 7 || MMS[j][j] != 8 || MMS[i][j] != 2) continue;
+                    oxygens++;
+                    if (oxygens > 1) MMS[i][j] = MMS[j][i] = 1;
+                }
+            }
             return 0;
         } // End of Start_ana_Smiles
+
+        /// <summary>
+        /// Marks the aromatic ring system of atom first (aromatic atoms joined by ring bonds) in
+        /// system. When one of its atoms carries a double bond out of the ring, the system is
+        /// written in Kekulé form: plain element codes, and ring double bonds so that every c
+        /// without that bond and every n with two bonds and no hydrogen gets one. A system with no
+        /// such placement stays as written.
+        /// </summary>
+        void Kekulize(int first, int[] system)
+        {
+            List<int> atoms = new List<int>();
+            atoms.Add(first);
+            system[first] = 1;
+            bool outside = false;
+            for (int k = 0; k < atoms.Count; k++)
+            {
+                int i = atoms[k];
+                for (int j = 0; j < NNS; j++)
+                {
+                    if (j == i || MMS[i][j] == 0) continue;
+                    if (MMS[i][j] == 2) outside = true;
+                    if (MMS[j][j] > 110 && system[j] == 0 && RingBond(i, j)) { system[j] = 1; atoms.Add(j); }
+                }
+            }
+            if (!outside) return;
+            int[] need = new int[NNS];
+            foreach (int i in atoms)
+            {
+                int bonds = 0, doubles = 0;
+                for (int j = 0; j < NNS; j++)
+                {
+                    if (j == i || MMS[i][j] == 0) continue;
+                    bonds++;
+                    if (MMS[i][j] == 2) doubles++;
+                }
+                if (MMS[i][i] == 116 && doubles == 0) need[i] = 1;
+                if (MMS[i][i] == 117 && doubles == 0 && bonds == 2 && BracketH[i] == 0) need[i] = 1;
+            }
+            if (!PlaceDouble(need)) return;
+            foreach (int i in atoms) MMS[i][i] -= 110;
+        }
+
+        /// <summary>
+        /// Gives the first atom still in need a ring double bond to a later one, and goes on with
+        /// the rest; undoes its choice and tries the next when the rest has no placement.
+        /// </summary>
+        bool PlaceDouble(int[] need)
+        {
+            int i = Array.IndexOf(need, 1);
+            if (i < 0) return true;
+            need[i] = 0;
+            for (int j = i + 1; j < NNS; j++)
+            {
+                if (need[j] == 0 || MMS[i][j] != 1 || !RingBond(i, j)) continue;
+                need[j] = 0;
+                MMS[i][j] = MMS[j][i] = 2;
+                if (PlaceDouble(need)) return true;
+                MMS[i][j] = MMS[j][i] = 1;
+                need[j] = 1;
+            }
+            need[i] = 1;
+            return false;
+        }
+
+        /// <summary>
+        /// True when atoms i and j stay joined with the bond between them taken away.
+        /// </summary>
+        bool RingBond(int i, int j)
+        {
+            int order = MMS[i][j];
+            MMS[i][j] = MMS[j][i] = 0;
+            List<int> reached = new List<int>();
+            reached.Add(i);
+            for (int k = 0; k < reached.Count; k++)
+                for (int l = 0; l < NNS; l++)
+                    if (l != reached[k] && MMS[reached[k]][l] != 0 && !reached.Contains(l)) reached.Add(l);
+            MMS[i][j] = MMS[j][i] = order;
+            return reached.Contains(j);
+        }
 
         /// <summary>
         /// Writes the bond both ways. An implicit bond (0) is single, and a bond between two

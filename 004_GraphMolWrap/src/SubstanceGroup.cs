@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 public class SubstanceGroup : RDProps {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
-  // The native group points into its molecule, so the molecule's wrapper is kept alive with it.
-  private ROMol swigOwningMol;
 
   /// <summary>
   /// The base class receives an upcast pointer and always owns it, while this class tracks
@@ -53,12 +51,10 @@ public class SubstanceGroup : RDProps {
     // Native errors are recorded as pending rather than thrown across the native boundary; every
     // call checks right after it returns and rethrows them here.
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
-    swigOwningMol = owning_mol;
   }
 
   public SubstanceGroup(SubstanceGroup other) : this(RDKFuncsPINVOKE.new_SubstanceGroup__SWIG_1(SubstanceGroup.getCPtr(other)), true) {
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
-    swigOwningMol = other.swigOwningMol;
   }
 
   public bool hasOwningMol() {
@@ -215,7 +211,6 @@ public class SubstanceGroup : RDProps {
   public void setOwningMol(ROMol mol) {
     RDKFuncsPINVOKE.SubstanceGroup_setOwningMol(swigCPtr, ROMol.getCPtr(mol));
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
-    swigOwningMol = mol;
   }
 
   public Int_Vect getAtoms() {

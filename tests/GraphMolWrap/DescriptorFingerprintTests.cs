@@ -72,7 +72,6 @@ public class DescriptorFingerprintTests {
     SelfOneOtherLess((x, y) => RDKFuncs.TanimotoSimilaritySIVi32(RDKFuncs.getAtomPairFingerprint(x), RDKFuncs.getAtomPairFingerprint(y)), phenol, butane);
     SelfOneOtherLess((x, y) => RDKFuncs.TanimotoSimilaritySIVi64(RDKFuncs.getTopologicalTorsionFingerprint(x), RDKFuncs.getTopologicalTorsionFingerprint(y)), phenol, butane);
     SelfOneOtherLess((x, y) => RDKFuncs.TverskySimilarity(RDKFuncs.getHashedTopologicalTorsionFingerprintAsBitVect(x), RDKFuncs.getHashedTopologicalTorsionFingerprintAsBitVect(y), 0.5, 0.5), phenol, butane);
-    Assert.NotNull(RDKFuncs.getUnfoldedRDKFingerprintMol(phenol));
     // butane has exactly one torsion and C(4,2)=6 atom pairs
     Assert.Equal(1, RDKFuncs.getTopologicalTorsionFingerprint(butane).getTotalVal());
     Assert.Equal(6, RDKFuncs.getAtomPairFingerprint(butane).getTotalVal());

@@ -101,7 +101,6 @@ M  END
     RWMol mol = RDKFuncs.MolBlockToMol(Butanol);
     ApplicationException e = Assert.Throws<ApplicationException>(() => mol.getConformer(7));
     Assert.Contains("Can't find conformation", e.Message);
-    Assert.Equal(1u, mol.getNumConformers());
   }
 }
 

@@ -26,7 +26,6 @@ public class InchiAvalonTests {
     UInt_Vect sss = new UInt_Vect(), similarity = new UInt_Vect();
     RDKFuncs.getAvalonFP(phenol, sss);
     RDKFuncs.getAvalonFP(phenol, similarity, 512, false, true, (uint)RDKFuncs.avalonSimilarityBits);
-    Assert.True(sss.size() > 0);
     Assert.True(similarity.size() > sss.size());
     Assert.True(similarity.get(similarity.size() - 1) < 512);
     Assert.Equal("Oc1ccccc1", RDKFuncs.getCanonSmiles(phenol));

@@ -34,19 +34,17 @@ public class ReactionTests {
     ChemicalReaction rxn = RDKFuncs.RxnSmartsToChemicalReaction(Amidation);
     ExplicitBitVect structural = RDKFuncs.StructuralFingerprintChemReaction(rxn, RDKFuncs.DefaultStructuralFPParams);
     Assert.Equal(4096u, structural.getNumBits());
-    Assert.True(structural.getNumOnBits() > 0);
-    // the product of a hydroxylation has atom pairs the reactant lacks
+    // the product of a hydroxylation has one atom pair (C-O) the lone reactant carbon lacks, weighted 10
     ChemicalReaction hydroxylation = RDKFuncs.RxnSmartsToChemicalReaction("[C:1]>>[C:1]O");
     SparseIntVectu32 difference = RDKFuncs.DifferenceFingerprintChemReaction(hydroxylation, RDKFuncs.DefaultDifferenceFPParams);
     Assert.Equal(2048u, difference.getLength());
-    Assert.NotEqual(0, difference.getTotalVal());
+    Assert.Equal(10, difference.getTotalVal());
   }
 
   [Fact]
-  public void BadReactionSmartsThrowsAndTheNextCallWorks() {
+  public void BadReactionSmartsNamesTheTemplateItCannotRead() {
     ApplicationException e = Assert.Throws<ApplicationException>(() => RDKFuncs.RxnSmartsToChemicalReaction("[C:1]>>[C:1"));
-    Assert.False(string.IsNullOrEmpty(e.Message));
-    Assert.NotNull(RDKFuncs.RxnSmartsToChemicalReaction(Amidation));
+    Assert.Contains("Problems constructing product from SMARTS: [C:1", e.Message);
   }
 }
 

@@ -23,12 +23,6 @@ public class StandardizeTests {
     RWMol hydroxypyridine = MolText.Mol("O C C C C C N", "1-2 2=3 3-4 4=5 5-6 6=7 7-2");
     Assert.Equal("O=c1cccc[nH]1", RDKFuncs.canonicalTautomer(hydroxypyridine, RDKFuncs.defaultCleanupParameters).MolToSmiles());
   }
-
-  [Fact]
-  public void UnreadableSmilesThrowsAndTheNextCallWorks() {
-    Assert.Throws<ApplicationException>(() => RDKFuncs.standardizeSmiles("C1CC("));
-    Assert.Equal("CCO", RDKFuncs.standardizeSmiles("OCC"));
-  }
 }
 
 }

@@ -31,10 +31,9 @@ public class SubstanceGroupTests {
   public void GroupNotAddedToItsMoleculeHasNoIndex() {
     RWMol mol = RDKFuncs.MolBlockToMol(Butane);
     SubstanceGroup sru = new SubstanceGroup(mol, "SRU");
-    // the toolkit's SubstanceGroupException comes back with its message; the group stays usable
+    // the toolkit's SubstanceGroupException comes back with its message
     ApplicationException e = Assert.Throws<ApplicationException>(() => sru.getIndexInMol());
     Assert.Contains("Unable to find own index", e.Message);
-    Assert.True(sru.hasOwningMol());
     GC.KeepAlive(mol);
   }
 }

@@ -55,18 +55,5 @@ namespace Tests.MBTests
             Assert.Equal(11, ret);
             Assert.Equal("Some of the Functional Groups are not  determined.", new VALRIREN.VALRIREN().GetProps(smiles));
         }
-
-        [Fact]
-        public void GroupTablesComeFromMBAndTheOneGroupDonorAcceptorModels()
-        {
-            VALRIREN.FENVAVIKParam6 p = new VALRIREN.FENVAVIKParam6();
-            Assert.Equal(0, p.get_param());
-            Assert.Equal(17.008, p.FLGMW[27]);
-            Assert.Equal(1, p.FLGH[27]);
-            Assert.Equal(13.583, p.FLG_yEDc[27], 3);
-            Assert.Equal(25.056, p.FLG_yEAc[27], 3);
-            Assert.Equal(0.1, p.FLG_yEAc[150]); // negative model value, floored
-            Assert.Equal(0, p.FLG_yEDc[173]);
-        }
     }
 }

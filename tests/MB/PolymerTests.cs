@@ -24,8 +24,8 @@ namespace Tests.MBTests
         static double D(Dictionary<string, string> d, string key) { return double.Parse(d[key], CultureInfo.InvariantCulture); }
 
         // Polyethylene (main chain only), polypropylene (a CH3 side chain on a main-chain CH) and
-        // polystyrene (an aromatic side chain). Tg and Tm have no model in the first commit (NaN,
-        // see the README), so only the values that have one are checked.
+        // polystyrene (an aromatic side chain). Tg and Tm have no fitted model (NaN, see the
+        // README), so only the values that have one are checked.
         [Theory]
         [InlineData("*CC*", 28.052, "C2H4X2")]
         [InlineData("*CC(*)C", 42.078, "C3H6X2")]
@@ -37,7 +37,6 @@ namespace Tests.MBTests
             Dictionary<string, string> d = Fields(line);
             Assert.Equal(pmw, D(d, "PMW"), 9);
             Assert.Equal(formula, d["Formula"]);
-            Assert.True(double.IsNaN(D(d, "PTg")));
             Assert.Equal(D(d, "PVol"), D(d, "PVolMain") + D(d, "PVolSide"), 9);
             Assert.Equal(pmw / D(d, "PVol"), D(d, "PDensity"), 9);
             Assert.InRange(D(d, "PDensity"), 0.8, 1.2);

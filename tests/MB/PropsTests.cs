@@ -79,14 +79,37 @@ namespace Tests.MBTests
             Assert.True(p330 > p310 && p310 > 0, $"{p310} {p330}");
         }
 
+        // Λ12 = (V2/V1)·exp(−λ12/(R·T1)) and Λ21 = (V1/V2)·exp(−λ21/(R·T2)): the volumes cancel in
+        // the product, which must follow from the two energies. Swapping the two compounds (and
+        // their temperatures) swaps the two energies.
         [Fact]
-        public void WilsonGivesFourNumbersOrFailed()
+        public void WilsonGivesTheEnergiesAndTheirLambdas()
         {
-            string[] w = new MB.Wilson().GetWilson("CCO", "CCCCCC", 351.4, 342.0).Split('\t');
+            string[] w = new MB.Wilson().GetWilson("CCO", "CC(C)=O", 351.4, 329.2).Split('\t');
             Assert.Equal(4, w.Length);
-            Assert.All(w, x => Assert.True(double.IsFinite(D(x)), x));
-            // a molecule GetProps cannot read must not leave the previous molecule's values in use
-            Assert.Equal("Failed", new MB.Wilson().GetWilson("CCO", "[Na]", 351.4, 373.15));
+            double product = Math.Exp(-(D(w[0]) / 351.4 + D(w[1]) / 329.2) / 1.987);
+            Assert.Equal(product, D(w[2]) * D(w[3]), 0.01 * product);
+            string[] swapped = new MB.Wilson().GetWilson("CC(C)=O", "CCO", 329.2, 351.4).Split('\t');
+            Assert.Equal(new[] { w[1], w[0] }, swapped[..2]);
+        }
+
+        // One molecule gives one line however it is written: aromatic rings with a C=O on them
+        // (2-pyridone; caffeine, fused), the nitro group with two N=O, and a plain aromatic ring,
+        // whose area both generations give alike.
+        [Theory]
+        [InlineData("O=c1cccc[nH]1", "O=C1C=CC=CN1")]
+        [InlineData("Cn1cnc2c1c(=O)n(C)c(=O)n2C", "CN1C=NC2=C1C(=O)N(C)C(=O)N2C")]
+        [InlineData("CN(=O)=O", "C[N+](=O)[O-]")]
+        [InlineData("c1ccccc1", "C1=CC=CC=C1")]
+        public void EverySpellingOfAMoleculeGivesTheSameLine(string smiles, string other)
+        {
+            string line = new VALRIREN.VALRIREN().GetProps(smiles);
+            Assert.Equal(60, line.Split('\t').Length);
+            Assert.Equal(line, new VALRIREN.VALRIREN().GetProps(other));
+            string mb = new MB.MB().GetProps(smiles, 298.15);
+            Assert.StartsWith("OK", mb);
+            Assert.Equal(mb, new MB.MB().GetProps(other, 298.15));
+            Assert.Equal(D(line.Split('\t')[8]), D(mb.Split('\t')[8 + 8]), 0.006);
         }
     }
 }

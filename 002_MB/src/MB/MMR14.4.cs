@@ -109,20 +109,20 @@ namespace MB
             return GSElogS(Tm, LogP);
         }
 
-        // The first commit holds no model of this property (log OH-radical rate).
+        // No fitted model of this property (log OH-radical rate) exists: NaN.
         public double calcOHR14GA(int[] JBK, double SA, double Ovality, double D1HA, double rC, double rH, double rBr, double rCl,
             double rF, double rI, double rN, double rO, double rP, double rS, double rSi, double rB)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (Abraham A).
+        // No fitted model of this property (Abraham A) exists: NaN.
         public double calcAbraA14b(int[] JBK, double SA)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (Abraham B).
+        // No fitted model of this property (Abraham B) exists: NaN.
         public double calcAbraB14b(int[] JBK, double SA)
         {
             return double.NaN;
@@ -135,13 +135,13 @@ namespace MB
                 MB.Ntype[8], MB.Ntype[16], MB.Ntype[15], MB.Ntype[14], MB.Ntype[5]);
         }
 
-        // The first commit holds no model of this property (standard heat of formation).
+        // No fitted model of this property (standard heat of formation) exists: NaN.
         public double calcStdHF(int[] JBK)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (standard Gibbs energy of formation).
+        // No fitted model of this property (standard Gibbs energy of formation) exists: NaN.
         public double calcStGEF(int[] JBK)
         {
             return double.NaN;
@@ -202,10 +202,15 @@ namespace MB
             return double.Parse(MB.atomdata[z][2], CultureInfo.InvariantCulture);
         }
 
+        // Sum of the bond orders of atom i; a bond between two aromatic atoms counts 1, however the ring was written.
         private static int BondSum(int[][] m, int n, int i)
         {
             int s = 0;
-            for (int j = 0; j < n; j++) { if (j != i && m[j][j] != 0) s += m[i][j]; }
+            for (int j = 0; j < n; j++)
+            {
+                if (j == i || m[j][j] == 0 || m[i][j] <= 0) continue;
+                s += m[i][i] > 110 && m[j][j] > 110 ? 1 : m[i][j];
+            }
             return s;
         }
 

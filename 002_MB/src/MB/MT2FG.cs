@@ -3,8 +3,9 @@ using System;
 namespace MB
 {
     /// <summary>
-    /// MB's name for the group analyser VALRIREN.FENVAVIKAll6: analyses the n heavy atoms in
-    /// MB.MMG and leaves the result in MB's statics, where Props reads it.
+    /// MB's name for the group analyser VALRIREN.FENVAVIKAll6: analyses the n heavy atoms of
+    /// MB.MMG in place, as MB's isType detectors do (Kekulé rings it recognises get the aromatic
+    /// codes), and leaves the result in MB's statics, where Props reads it.
     /// </summary>
     public class MT2FG
     {
@@ -18,11 +19,13 @@ namespace MB
         {
             VALRIREN.FENVAVIKAll6 M2F = new VALRIREN.FENVAVIKAll6();
             M2F.M2Finit();
-            for (int i = 0; i < n; i++)
-                for (int j = 0; j < n; j++)
-                    M2F.MMG[i][j] = MB.MMG[i][j];
+            M2F.MMG = MB.MMG;
             int afail = M2F.Start_ana(n);
-            foreach (Array a in new Array[] { MB.TFNUM, MB.TFC, MB.RCC, MB.RC, MB.MaSd }) Array.Clear(a);
+            Array.Clear(MB.TFNUM);
+            Array.Clear(MB.TFC);
+            Array.Clear(MB.RCC);
+            Array.Clear(MB.RC);
+            Array.Clear(MB.MaSd);
             Array.Copy(M2F.TFNUM, MB.TFNUM, M2F.TFNUM.Length);
             Array.Copy(M2F.TFC, MB.TFC, M2F.TFC.Length);
             Array.Copy(M2F.RCC, MB.RCC, M2F.RCC.Length);
@@ -30,7 +33,11 @@ namespace MB
             Array.Copy(M2F.MaSd, MB.MaSd, M2F.MaSd.Length);
             Array.Copy(M2F.MMFN, MB.MMFN, M2F.MMFN.Length);
             Array.Copy(M2F.MMF, MB.MMF, M2F.MMF.Length);
-            (MB.NN, MB.Ring2P, MB.Ring34, MB.totalFG, MB.HCnum) = (n, M2F.Ring2P, M2F.Ring34, 0, 0);
+            MB.NN = n;
+            MB.Ring2P = M2F.Ring2P;
+            MB.Ring34 = M2F.Ring34;
+            MB.totalFG = 0;
+            MB.HCnum = 0;
             for (int i = 1; i < MB.TF; i++)
             {
                 MB.totalFG += MB.TFNUM[i];

@@ -7,9 +7,9 @@ namespace MB
         /// <summary>
         /// Polymer branch: splits the repeat unit's groups into main chain (MB.TFNUMa) and side
         /// chain (MB.TFNUMb) by MB.MaSd (1 = side chain, per packed group row of MB.MMF), and sets
-        /// what YPBConv reads: isPEG (main-chain OCH2CH2 groups), EstType4Poly (1 when a side-chain
-        /// CH2 joins two ether O, -OCH2O-), MethylMain and MethylMainB (side-chain CH3 on a
-        /// main-chain C or CH).
+        /// what YPBConv reads: isPEG (1 when the main chain holds OCH2CH2 groups, else 0),
+        /// EstType4Poly (1 when a side-chain CH2 joins two ether O, -OCH2O-), MethylMain and
+        /// MethylMainB (side-chain CH3 on a main-chain C or CH).
         /// </summary>
         public void ConvM_S()
         {
@@ -35,7 +35,8 @@ namespace MB
             }
             // the CH2CH2 rows that MB2nd merged into an OCH2CH2 (112, on the 1112 row) keep code 23
             for (int t = 1; t <= 172; t++) { MB.TFNUMb[t] = Math.Min(MB.TFNUMb[t], MB.TFNUM[t]); MB.TFNUMa[t] = MB.TFNUM[t] - MB.TFNUMb[t]; }
-            MB.isPEG = MB.TFNUMa[112];
+            MB.isPEG = 0;
+            if (MB.TFNUMa[112] > 0) MB.isPEG = 1;
         }
     }
 }

@@ -15,10 +15,10 @@ namespace MB
     {
         private MMR14 Rim = new MMR14();
         private global::VALRIREN.CalcMMR6 CMR = new global::VALRIREN.CalcMMR6();
-        private OtherJob OJ = new OtherJob();
+        private OtherJob OtherJob = new OtherJob();
         // The small-molecule scalars of the k-oligomer (wF1 = 0): D1HA, Ring2PHA, Ring34HA, Do, Ac, PiPi, Ovality.
         private int[] J;
-        private double D1HA, R2HA, R34HA, Do, Ac, PiPi, Ov;
+        private double D1HA, Ring2PHA, Ring34HA, Do, Ac, PiPi, Ovality;
 
         /// <summary>
         /// Molar mass each group adds to the repeat unit, in MB.PGMW.
@@ -30,7 +30,7 @@ namespace MB
 
         public double CalcPMW()
         {
-            return OJ.MW_calc();
+            return OtherJob.MW_calc();
         }
 
         /// <summary>
@@ -46,13 +46,13 @@ namespace MB
             return CalcPVol18(TFNUMYPB, part);
         }
 
-        // The first commit holds no model of this property (glass transition temperature).
+        // No fitted model of this property (glass transition temperature) exists: NaN.
         public double calcTg22CT(double[] TFNUM5H)
         {
             return double.NaN;
         }
 
-        // The first commit holds no model of this property (polymer melting point).
+        // No fitted model of this property (polymer melting point) exists: NaN.
         public double calcTm22CT(double[] TFNUM5H)
         {
             return double.NaN;
@@ -65,7 +65,7 @@ namespace MB
             return CMR.CalcParachor23GA(J) / k;
         }
 
-        // Hildebrand: cohesive energy (J/mol) = V·(δD² + δP² + δH²). Main-chain and side-chain parts: the first commit holds no model of them.
+        // Hildebrand: cohesive energy (J/mol) = V·(δD² + δP² + δH²). No fitted model of the main-chain and side-chain parts exists: NaN.
         public double calcCE24GA(int[] TFNUMYPB, int part)
         {
             if (part != 0) return double.NaN;
@@ -76,36 +76,36 @@ namespace MB
         public double calcdD24GA(double[] TFNUM5H)
         {
             Oligomer();
-            return Rim.calcdD14GA(J, 0.0, Ov, R2HA, R34HA, D1HA, Do, Ac, PiPi) / Math.Sqrt(CMR.calcVol25_18EGA(J));
+            return Rim.calcdD14GA(J, 0.0, Ovality, Ring2PHA, Ring34HA, D1HA, Do, Ac, PiPi) / Math.Sqrt(CMR.calcVol25_18EGA(J));
         }
 
         public double calcdP24GA(double[] TFNUM5H)
         {
             RepeatUnit(1);
-            return Floor(Rim.calcdP14GA(J, 0.0, Ov, R2HA, R34HA, D1HA, Do, Ac, PiPi));
+            return Floor(Rim.calcdP14GA(J, 0.0, Ovality, Ring2PHA, Ring34HA, D1HA, Do, Ac, PiPi));
         }
 
         public double calcdH24GA(double[] TFNUM5H)
         {
             RepeatUnit(1);
-            return Floor(Rim.calcdH14GA(J, 0.0, Ov, R2HA, R34HA, D1HA, Do, Ac, PiPi));
+            return Floor(Rim.calcdH14GA(J, 0.0, Ovality, Ring2PHA, Ring34HA, D1HA, Do, Ac, PiPi));
         }
 
         // The acid part of δH is the donor part.
         public double calcdHAcid24GA(double[] TFNUM5H)
         {
             RepeatUnit(1);
-            return Floor(Rim.calcdHdo14GA(J, 0.0, Ov, R2HA, R34HA, D1HA, Do, Ac, PiPi));
+            return Floor(Rim.calcdHdo14GA(J, 0.0, Ovality, Ring2PHA, Ring34HA, D1HA, Do, Ac, PiPi));
         }
 
         // The base part of δH is the acceptor part.
         public double calcdHBase24GA(double[] TFNUM5H)
         {
             RepeatUnit(1);
-            return Floor(Rim.calcdHac14GA(J, 0.0, Ov, R2HA, R34HA, D1HA, Do, Ac, PiPi));
+            return Floor(Rim.calcdHac14GA(J, 0.0, Ovality, Ring2PHA, Ring34HA, D1HA, Do, Ac, PiPi));
         }
 
-        // The first commit holds no model of this property (the net cohesion term).
+        // No fitted model of this property (the net cohesion term) exists: NaN.
         public double calcdNet24GA(double[] TFNUM5H)
         {
             return double.NaN;
@@ -114,7 +114,7 @@ namespace MB
         public double calcRI24GA(double[] TFNUM5H)
         {
             Oligomer();
-            return Rim.calcRI14GA(J, 0.0, Ov, D1HA, R2HA, R34HA, Do, Ac, PiPi) / CMR.calcVol25_18EGA(J);
+            return Rim.calcRI14GA(J, 0.0, Ovality, D1HA, Ring2PHA, Ring34HA, Do, Ac, PiPi) / CMR.calcVol25_18EGA(J);
         }
 
         // k = the number of repeat units that fills 500 cm³/mol (at least 1).
@@ -130,15 +130,15 @@ namespace MB
         {
             J = new int[MB.TF + 1];
             for (int i = 1; i <= 172; i++) { J[i] = k * MB.TFNUM[i]; }
-            OJ.get_formula3(MB.natomsNN, OJ.H_count(), MB.MMG);
+            OtherJob.get_formula3(MB.natomsNN, OtherJob.H_count(), MB.MMG);
             int[] n = MB.Ntype;
             double N1 = k * (n[6] + n[5] + n[35] + n[17] + n[9] + n[53] + n[7] + n[8] + n[15] + n[16] + n[14]);
-            D1HA = 1.0 / N1; R2HA = k * MB.Ring2P / N1; R34HA = k * MB.Ring34 / N1;
+            D1HA = 1.0 / N1; Ring2PHA = k * MB.Ring2P / N1; Ring34HA = k * MB.Ring34 / N1;
             Do = Rim.CalcSD(J) * Rim.CalcWD(J) * Rim.CalcFD(J) * Rim.CalcClD(J);
             Ac = Rim.CalcHAC(k * n[7], k * n[8], k * n[15], k * n[16], k * n[14], k * n[35], k * n[17], k * n[9], k * n[53]);
             PiPi = Rim.CalcPaPa1(J) * Rim.CalcPaPa2(J);
             double V = CalcPVol18(MB.TFNUMYPB, 0);
-            Ov = Rim.LabuteASA(MB.MMG, MB.natomsNN) / (12.56 * Math.Pow(3.0 * V / 12.56, 2.0 / 3));
+            Ovality = Rim.LabuteASA(MB.MMG, MB.natomsNN) / (12.56 * Math.Pow(3.0 * V / 12.56, 2.0 / 3));
         }
 
         // δ·√V → δ of the repeat unit, with Props' rule for all-hydrocarbon groups and its 0.1 floor.

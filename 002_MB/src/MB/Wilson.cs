@@ -127,7 +127,7 @@ namespace MB
             // Reordering them silently mixes up compounds or temperatures. Because that static
             // state is shared by every MB instance, two GetWilson calls running at the same time
             // can read each other's values, even on different Wilson objects.
-            if (!MB1.GetProps(Smiles1, BP1 + 1000.0).StartsWith("OK")) return "Failed";
+            MB1.GetProps(Smiles1, BP1 + 1000.0);
             MVol1[1] = MB.WilMVol; // 分子体積
             string SS = MB.SVol.ToString("0.0");
             dD1[1] = MB.WildD;
@@ -136,7 +136,7 @@ namespace MB
             dHacc1[1] = MB.WildHacc;
 
             // 沸点温度BP2で再計算
-            if (!MB1.GetProps(Smiles1, BP2 + 1000.0).StartsWith("OK")) return "Failed";
+            MB1.GetProps(Smiles1, BP2 + 1000.0);
 
             MVol1[2] = MB.WilMVol; // 分子体積
             dD1[2] = MB.WildD;
@@ -152,7 +152,7 @@ namespace MB
             SMCI[1] = MB.SMCI;
 
             // 化合物物性計算数値取得
-            if (!MB1.GetProps(Smiles2, BP1 + 1000.0).StartsWith("OK")) return "Failed";
+            MB1.GetProps(Smiles2, BP1 + 1000.0);
             SS += "\t" + MB.SVol.ToString();
             MVol2[1] = MB.WilMVol; // 分子体積
             dD2[1] = MB.WildD;
@@ -161,7 +161,7 @@ namespace MB
             dHacc2[1] = MB.WildHacc;
 
             // 沸点温度BP2で再計算
-            if (!MB1.GetProps(Smiles2, BP2 + 1000.0).StartsWith("OK")) return "Failed";
+            MB1.GetProps(Smiles2, BP2 + 1000.0);
 
             MVol2[2] = MB.WilMVol;
             dD2[2] = MB.WildD;

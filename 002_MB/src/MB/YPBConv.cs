@@ -4,16 +4,15 @@ namespace MB
 	{
 		/// <summary>
 		/// Maps fragment counts from MB.TFNUMa and MB.TFNUMb into MB.TFNUMYPB. Returns 1 if any
-		/// source count is still positive after mapping, else 0. Target slots start at 0 on
-		/// every call.
+		/// source count is still positive after mapping, else 0. Unmapped target slots keep
+		/// whatever they held before.
 		/// </summary>
 		public int Conv2YPB()
 		{
-			System.Array.Clear(MB.TFNUMYPB, 0, MB.TFNUMYPB.Length);
 
-			// In PEG mode the method returns 0 and leaves TFNUMYPB empty, so callers see
-			// "nothing left over" even though no conversion ran. isPEG holds a count.
-			if (MB.isPEG > 0) // the user is doing PEG
+			// In PEG mode the method returns 0 and leaves TFNUMYPB untouched, so callers see
+			// "nothing left over" even though no conversion ran.
+			if (MB.isPEG == 1) // the user is doing PEG
 			{
 				return 0;
 			}
@@ -385,7 +384,7 @@ namespace MB
 			if(MB.MethylMain>0)//m4' aromatic conc. must be placed in position 14
 			{
 				// Slots 14 and 16 are assigned only here, so when no aromatic methyl count is set
-				// they stay 0. The methyl count is moved out of slot 55 (b[1])
+				// they keep their earlier values. The methyl count is moved out of slot 55 (b[1])
 				// and out of slot 3 (or slot 2 below), so the total is not counted twice. With
 				// MethylMain 2, b[1] 5 and a[4]+a[13] 3, slots 14, 55 and 3 become 2, 3 and 1. The
 				// subtractions are unchecked and can go negative.
