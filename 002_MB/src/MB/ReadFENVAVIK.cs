@@ -1591,8 +1591,8 @@ namespace MB
             MB.FLGI[126] = 0;
             MB.FLGNOPS[126] = 0;
             MB.HAmHal[126] = 6;
-            // S with two O: FLGNOPS 3 heavy atoms would be expected from the formula, but the row
-            // stores 2 while FLGHA is 3.
+            // S with two O: FLGNOPS counts all three heavy atoms from the formula, matching
+            // FLGHA of 3.
             MB.MS[127] = "S{:O}2";
             MB.FLGMW[127] = 64.07;
             MB.FLGHD[127] = 2;
@@ -1603,7 +1603,7 @@ namespace MB
             MB.FLGCl[127] = 0;
             MB.FLGBr[127] = 0;
             MB.FLGI[127] = 0;
-            MB.FLGNOPS[127] = 2;
+            MB.FLGNOPS[127] = 3;
             MB.HAmHal[127] = 3;
             // Worked mass: 4 × 12.01 + 8 × 1.008 = 56.104.
             MB.MS[128] = "CH2CH2CH2CH2";
@@ -1809,7 +1809,7 @@ namespace MB
             MB.FLGMW[144] = 14.01;
             MB.FLGHD[144] = 2;
             MB.FLGHA[144] = 1;
-            MB.FLGRN[144] = 0;
+            MB.FLGRN[144] = 1;
             MB.FLGH[144] = 0;
             MB.FLGF[144] = 0;
             MB.FLGCl[144] = 0;
