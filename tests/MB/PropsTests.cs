@@ -111,5 +111,12 @@ namespace Tests.MBTests
             Assert.Equal(mb, new MB.MB().GetProps(other, 298.15));
             Assert.Equal(D(line.Split('\t')[8]), D(mb.Split('\t')[8 + 8]), 0.006);
         }
+
+        // Caffeine's five-ring is typed alike whichever atom order meets its typed member first.
+        [Fact]
+        public void AnotherAtomOrderGivesTheSameMBLine()
+        {
+            Assert.Equal(new MB.MB().GetProps("Cn1cnc2c1c(=O)n(C)c(=O)n2C", 298.15), new MB.MB().GetProps("Cn1c(=O)c2c(ncn2C)n(C)c1=O", 298.15));
+        }
     }
 }

@@ -221,11 +221,11 @@ namespace MB
                                                                                                             }
                                                                                                         }
                                                                                                         //条件4-2
-                                                                                                        if (MB.MMG[k][k] == 117 && MB.RCC[k] == 0)
+                                                                                                        if (MB.MMG[k][k] == 117 && MB.RCC[k] == 0 && MB.RCC[i] != 0)
                                                                                                         {
                                                                                                             // Same rule as 4-1, with k as the already typed
-                                                                                                            // member. These four tests do not recheck MB.RCC[i],
-                                                                                                            // so they are tried in the order j, k, l, x.
+                                                                                                            // member. Each test after 4-1 also rechecks MB.RCC[i],
+                                                                                                            // so only the first match in the order j, k, l, x assigns.
                                                                                                             if (MB.MMF[k][k] == 50 || MB.MMF[k][k] == 51)
                                                                                                             {
                                                                                                                 MB.TFNUM[144] += 1;
@@ -267,7 +267,7 @@ namespace MB
                                                                                                             }
                                                                                                         }
                                                                                                         //条件4-3
-                                                                                                        if (MB.MMG[l][l] == 117 && MB.RCC[l] == 0)
+                                                                                                        if (MB.MMG[l][l] == 117 && MB.RCC[l] == 0 && MB.RCC[i] != 0)
                                                                                                         {
                                                                                                             // Same rule as 4-1, with l as the already typed
                                                                                                             // member.
@@ -312,7 +312,7 @@ namespace MB
                                                                                                             }
                                                                                                         }
                                                                                                         //条件4-4
-                                                                                                        if (MB.MMG[x][x] == 117 && MB.RCC[x] == 0)
+                                                                                                        if (MB.MMG[x][x] == 117 && MB.RCC[x] == 0 && MB.RCC[i] != 0)
                                                                                                         {
                                                                                                             // Same rule as 4-1, with x as the already typed
                                                                                                             // member.
@@ -474,7 +474,6 @@ namespace MB
                                                                                                                     MB.MMFN[k] = MB.TFC[50];
                                                                                                                     MB.RCC[k] = 0;
                                                                                                                     MB.Ring2P += 1;
-                                                                                                                    MB.Ring2P += 1;
                                                                                                                 }
 
                                                                                                                 if (MB.MMG[l][l] == 117 && MB.RCC[l] != 0)
@@ -548,7 +547,6 @@ namespace MB
                                                                                                                     MB.MMF[l][l] = 50;
                                                                                                                     MB.MMFN[l] = MB.TFC[50];
                                                                                                                     MB.RCC[l] = 0;
-                                                                                                                    MB.Ring2P += 1;
                                                                                                                     MB.Ring2P += 1;
                                                                                                                 }
 
