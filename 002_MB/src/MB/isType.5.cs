@@ -166,7 +166,7 @@ namespace MB {
                                                                                                                                         // share code 145. Here MMFN holds the ring position
                                                                                                                                         // 1..6, not a counter value.
                                                                                                                                         if (TF == 0 && NUM7 == 0) {
-                                                                                                                                            MB.TFNUM[145] = 6;
+                                                                                                                                            MB.TFNUM[145] += 6;
                                                                                                                                             for (int p = 0; p < 6; p++) {
                                                                                                                                                 MB.MMF[ND[p]][ND[p]] = 145;
                                                                                                                                                 MB.MMFN[ND[p]] = p + 1;
@@ -215,11 +215,14 @@ namespace MB {
 
                                                                                                                                         if (NUM7 > 0) {
                                                                                                                                             // For example, NUM7 2 and TF 1 add 2 to 144, 1 to
-                                                                                                                                            // 146 and 3 to 145. TF here still counts flagged
-                                                                                                                                            // type 7 members as well.
+                                                                                                                                            // 146 and 3 to 145, when the flagged member is type
+                                                                                                                                            // 6. Only flagged type 6 members count toward 146.
+                                                                                                                                            int TF6 = 0;
+                                                                                                                                            for (int p = 0; p < 6; p++)
+                                                                                                                                                if (MB.MMG[ND[p]][ND[p]] == 6 && TT[p + 1] == 1) TF6++;
                                                                                                                                             MB.TFNUM[144] += NUM7;
-                                                                                                                                            MB.TFNUM[146] += TF;
-                                                                                                                                            MB.TFNUM[145] += 6 - NUM7 - TF;
+                                                                                                                                            MB.TFNUM[146] += TF6;
+                                                                                                                                            MB.TFNUM[145] += 6 - NUM7 - TF6;
                                                                                                                                             for (int p = 0; p < 6; p++)
                                                                                                                                                 if (MB.MMG[ND[p]][ND[p]] == 6) {
                                                                                                                                                     // Type 6 members split by their own flag, and each
