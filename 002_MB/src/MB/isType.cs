@@ -142,7 +142,7 @@ namespace MB
                                                                                                                                                         // and leaves every RCC flag set. The caller gets the
                                                                                                                                                         // same 1 as for a full match. r equals i here, so
                                                                                                                                                         // the r marking repeats the i one.
-                                                                                                                                                        MB.MMG[j][m] = 1; MB.MMG[p][o] = 1; MB.MMG[j][q] = 1; MB.MMG[t][s] = 1; MB.MMG[m][j] = 1; MB.MMG[o][p] = 1; MB.MMG[q][j] = 1; MB.MMG[s][t] = 1;
+                                                                                                                                                        MB.MMG[j][m] = 1; MB.MMG[p][o] = 1; MB.MMG[i][q] = 1; MB.MMG[t][s] = 1; MB.MMG[m][j] = 1; MB.MMG[o][p] = 1; MB.MMG[q][i] = 1; MB.MMG[s][t] = 1;
 
                                                                                                                                                         // The caller cannot tell this four-atom closure from
                                                                                                                                                         // the ten-atom match by the return value.
