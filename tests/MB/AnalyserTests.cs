@@ -35,6 +35,7 @@ namespace Tests.MBTests
         [InlineData("C[Si](C)(C)OC", "1x4 132x1 137x1 | HC 4/6")]           // O on Si
         [InlineData("Oc1ccccc1", "63x1 117x1 | HC 1/2")]                    // OH on a ring carbon
         [InlineData("c1ccncc1", "144x1 145x5 | HC 5/6")]
+        [InlineData("C[n+]1ccccc1", "1x1 144x1 145x5 | HC 6/7")]             // ring N with a third bond
         [InlineData("C1=COC=C1", "106x1 145x4 | HC 4/5")]                   // Kekulé furan
         [InlineData("C1=CNC=C1", "51x1 145x4 | HC 4/5")]                    // Kekulé pyrrole
         [InlineData("C1=CN=CN1", "51x1 144x1 145x3 | HC 3/5")]              // Kekulé imidazole

@@ -329,7 +329,7 @@ namespace MB
                                                                                                                                         // this path.
                                                                                                                                         if (s == 0 && sAT == 0)
                                                                                                                                         {
-                                                                                                                                            MB.TFNUM[145] = 6;
+                                                                                                                                            MB.TFNUM[145] += 6;
                                                                                                                                             MB.MMF[i][i] = 145;
                                                                                                                                             MB.MMFN[i] = 1;
                                                                                                                                             MB.MMF[o][o] = 145;
@@ -930,13 +930,23 @@ namespace MB
                                                                                                                                         if (sAT > 0)
                                                                                                                                         {
                                                                                                                                             // TFNUM is raised by counts for the whole ring at
-                                                                                                                                            // once. s counts flags on atoms of both kinds.
-                                                                                                                                            // Example: one unflagged 117 atom and two flagged
-                                                                                                                                            // 116 atoms give sAT 1 and s 2, so 144 gains 1, 146
-                                                                                                                                            // gains 2 and 145 gains 6 - 1 - 2 = 3.
+                                                                                                                                            // once. Only flagged 116 atoms count toward 146: a
+                                                                                                                                            // flagged 117 atom keeps 144. Example: one unflagged
+                                                                                                                                            // 117 atom and two flagged 116 atoms give sAT 1 and
+                                                                                                                                            // flagged116 2, so 144 gains 1, 146 gains 2 and 145
+                                                                                                                                            // gains 6 - 1 - 2 = 3.
                                                                                                                                             MB.TFNUM[144] += sAT;
-                                                                                                                                            MB.TFNUM[146] += s;
-                                                                                                                                            MB.TFNUM[145] += 6 - sAT - s;
+                                                                                                                                            int[] ringAtoms = { i, o, p, q, t, u };
+                                                                                                                                            int flagged116 = 0;
+                                                                                                                                            for (int k = 0; k < 6; k++)
+                                                                                                                                            {
+                                                                                                                                                if (MB.MMG[ringAtoms[k]][ringAtoms[k]] == 116 && resang[k + 1] == 1)
+                                                                                                                                                {
+                                                                                                                                                    flagged116++;
+                                                                                                                                                }
+                                                                                                                                            }
+                                                                                                                                            MB.TFNUM[146] += flagged116;
+                                                                                                                                            MB.TFNUM[145] += 6 - sAT - flagged116;
 
                                                                                                                                             // Unlike the shared ring numbers used when sAT is 0,
                                                                                                                                             // each 116 atom here gets its own number. TFC[146]
