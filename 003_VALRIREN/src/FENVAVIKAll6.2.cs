@@ -299,11 +299,11 @@ namespace VALRIREN {
             int MM104 = -1; int MM104f = 0; int MM104a = -1; int MM104af = 0;
             // The link counts include the diagonal entry itself, because j5 runs over every index,
             // including the group's own. A group with one neighbour therefore counts 2 and is
-            // turned into 88. Also, MM104f and MM104af are set outside the loop and are not reset
-            // for each group.
+            // turned into 88. MM104f and MM104af are reset for each group.
             for (int i1 = 0; i1 < NNF; i1++) {
                 if (MMF[i1][i1] == 104) {
                     MM104 = i1;
+                    MM104f = 0; MM104af = 0;
                     // MM104a ends as the last index after i1 that holds 104.
                     for (int z = i1 + 1; z < NNF; z++) {
                         if (MMF[z][z] == 104) { MM104a = z; }
