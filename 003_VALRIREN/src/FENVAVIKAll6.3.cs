@@ -152,9 +152,9 @@ namespace VALRIREN
                                                 RCC[p] = 0;
                                                 return 1;
                                             }
-                                            // For the lower count, p is also tagged as group 61.
-                                            // MMFN[p] is then overwritten with the 61 count, so p
-                                            // keeps the 61 instance, not the 99 one.
+                                            // For the lower count, the nitrogen's second hydrogen
+                                            // is a group 61 of its own, held on the carbon's index
+                                            // j and linked to p, while p keeps its 99 instance.
                                             if (pDegree == 2)
                                             {
                                                 TFNUM[99]++;
@@ -167,13 +167,13 @@ namespace VALRIREN
                                                 MMF[p][n] = 1;
                                                 TFNUM[61]++;
                                                 TFC[61]++;
-                                                // Here MMF[j][j] is set to 61 while TypeFG[j] is set
-                                                // to 99 below. The two arrays disagree for this
-                                                // carbon.
+                                                // MMF[j][j] holds the 61 group while TypeFG[j] is set
+                                                // to 99 below: the carbon belongs to group 99, and
+                                                // its free index holds the hydrogen's group.
                                                 MMF[j][j] = 61;
                                                 MMF[p][j] = 1;
                                                 MMF[j][p] = 1;
-                                                MMFN[p] = TFC[61];
+                                                MMFN[j] = TFC[61];
                                                 RCC[i] = 0;
                                                 RCC[j] = 0;
                                                 RCC[n] = 0;
