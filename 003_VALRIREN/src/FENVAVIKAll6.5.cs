@@ -96,6 +96,8 @@ namespace VALRIREN
                             TFC[71]++;
                             MMF[j][j] = 71;
                             MMFN[j] = TFC[71];
+                            TypeFG[j] = 71;
+                            TypeFGNo[j] = TFC[71];
                             for (int i = 0; i < NN; i++)
                             {
                                 if (MMG[i][j] == 1 && MMG[i][i] == 17)
@@ -129,6 +131,8 @@ namespace VALRIREN
                             TFC[71]++;
                             MMF[j][j] = 71;
                             MMFN[j] = TFC[71];
+                            TypeFG[j] = 71;
+                            TypeFGNo[j] = TFC[71];
                             k1 = 0;
                             for (int i = 0; i < NN; i++)
                             {
@@ -1122,10 +1126,10 @@ namespace VALRIREN
                             break;
                         }
                     }
-                    // A fluorine with no neighbour ends the whole scan with 0. Halogens later in
-                    // the matrix are left unlabelled, and those already labelled keep their
+                    // A fluorine with no neighbour is skipped and left unlabelled. The scan goes on
+                    // to halogens later in the matrix, and those already labelled keep their
                     // labels.
-                    if (j == -1) { return 0; }
+                    if (j == -1) { continue; }
                     // A halogen is never counted by its own element value here: only a neighbour
                     // whose diagonal is at least 200 or exactly 116 takes the second type code.
                     // Every other neighbour, a plain carbon included, gets the first.
@@ -1163,7 +1167,7 @@ namespace VALRIREN
                             break;
                         }
                     }
-                    if (j == -1) { return 0; }
+                    if (j == -1) { continue; }
                     if (MMG[j][j] >= 200 || MMG[j][j] == 116)
                     {
                         TFNUM[94]++;
@@ -1197,7 +1201,7 @@ namespace VALRIREN
                             break;
                         }
                     }
-                    if (j == -1) { return 0; }
+                    if (j == -1) { continue; }
                     if (MMG[j][j] >= 200 || MMG[j][j] == 116)
                     {
                         TFNUM[95]++;
@@ -1231,7 +1235,7 @@ namespace VALRIREN
                             break;
                         }
                     }
-                    if (j == -1) { return 0; }
+                    if (j == -1) { continue; }
                     if (MMG[j][j] >= 200 || MMG[j][j] == 116)
                     {
                         TFNUM[96]++;
