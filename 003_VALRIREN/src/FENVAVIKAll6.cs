@@ -88,6 +88,8 @@ namespace VALRIREN
                     MMFN[2] = 2;
                     MMF[0][2] = 2;
                     MMF[2][0] = 2;
+                    MMF[1][2] = 0;
+                    MMF[2][1] = 0;
                     TypeFG[1] = 8;
                     TypeFG[0] = 171;
                     TypeFG[2] = 171;
@@ -136,6 +138,8 @@ namespace VALRIREN
                     MMFN[2] = 2;
                     MMF[0][2] = 2;
                     MMF[2][0] = 2;
+                    MMF[1][2] = 0;
+                    MMF[2][1] = 0;
                     TypeFG[2] = 8;
                     TypeFG[0] = 171;
                     TypeFG[1] = 171;
