@@ -132,7 +132,8 @@ public class Int_Double_Map : IDisposable, IDictionary<int, double> {
   public bool Contains(KeyValuePair<int, double> item) {
     // This uses exact == on doubles. A stored NaN never equals itself, so Contains is false for it
     // and Remove(pair) leaves it in place.
-    if (this[item.Key] == item.Value) {
+    double value;
+    if (this.TryGetValue(item.Key, out value) && value == item.Value) {
       return true;
     } else {
       return false;

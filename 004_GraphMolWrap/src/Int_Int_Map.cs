@@ -130,7 +130,8 @@ public class Int_Int_Map : IDisposable, IDictionary<int, int> {
   }
 
   public bool Contains(KeyValuePair<int, int> item) {
-    if (this[item.Key] == item.Value) {
+    int value;
+    if (this.TryGetValue(item.Key, out value) && value == item.Value) {
       return true;
     } else {
       return false;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -57,6 +58,17 @@ public class DrawRingTopologyTests {
     Assert.Equal(13, byLength.get(2).size());
     // 3-bond subgraphs add one branched star at each degree-3 atom to the 3-bond paths.
     Assert.Equal(RDKFuncs.findAllPathsOfLengthN(mol, 3).size() + 2, byLength.get(3).size());
+    // Bonds 0 and 1 (atoms 0-1-2) make a three-atom submolecule; the map holds those atoms only.
+    Int_Vect bonds = new Int_Vect();
+    bonds.Add(0);
+    bonds.Add(1);
+    Int_Int_Map atomMap = new Int_Int_Map();
+    Assert.Equal(3u, RDKFuncs.pathToSubmol(mol, bonds, false, atomMap).getNumAtoms());
+    Assert.Equal(3, atomMap.Count);
+    // The map's own Contains (not an enumeration) answers false for an atom it does not hold.
+#pragma warning disable xUnit2017
+    Assert.False(atomMap.Contains(new KeyValuePair<int, int>(6, 0)));
+#pragma warning restore xUnit2017
   }
 
   [Fact]
