@@ -41,6 +41,10 @@ namespace Tests.MBTests
         [InlineData("C1=CN=CN1", "51x1 144x1 145x3 | HC 3/5")]              // Kekulé imidazole
         [InlineData("c1ccc2c(c1)C=CN2", "51x1 65x1 145x2 | HC 3/4")]        // five-ring fused on an aromatic pair
         [InlineData("Cc1cccc2ccccc12", "1x1 141x1 | HC 2/2")]               // naphthalene
+        [InlineData("C1=CC2=CC=CC=C12", "65x1 145x2 | HC 3/3")]             // six-ring fused with a four-ring
+        [InlineData("C1=CC2=C(C=C1)C=C2", "65x1 145x2 | HC 3/3")]           // the same, shared bond double
+        [InlineData("c1ccc2c(c1)-c1ccccc1-2", "65x2 | HC 2/2")]             // biphenylene: each atom once
+        [InlineData("C1=CC2=C(C=C1)C1=C2C=CC=C1", "65x2 | HC 2/2")]
         public void SplitsTheMoleculeIntoItsGroups(string smiles, string expected)
         {
             Assert.Equal(expected, Groups(smiles, out int ret));

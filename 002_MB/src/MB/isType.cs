@@ -7,7 +7,8 @@ namespace MB
         /// alternating single and double bonds around each ring, then marks and tallies it. Returns
         /// 1 as soon as one match is handled, and 0 after a full scan with no match. Only the first
         /// match in ascending index order is processed per call. A match changes MMG codes and
-        /// bonds, RCC, MMF, MMFN, TFNUM and TFC. A call that returns 0 writes nothing.
+        /// bonds, RCC, MMF, MMFN, TFNUM and TFC. A call that returns 0 writes nothing, except at a
+        /// four-atom closure of the second ring, whose atoms are marked and whose bonds are set to 1.
         /// </summary>
         public int isRes2PRing()
         {
@@ -74,7 +75,9 @@ namespace MB
                                                                                             {
                                                                                                 if (MB.RCC[q] != 0)
                                                                                                 {
-                                                                                                    if (q != p && q != o && q != i)
+                                                                                                    // q may not be j, or the first ring would close on
+                                                                                                    // the four atoms j, m, o and p.
+                                                                                                    if (q != p && q != o && q != i && q != j)
                                                                                                     {
                                                                                                         for (int r = 0; r < MB.NN; r++)
                                                                                                         {
@@ -139,14 +142,14 @@ namespace MB
                                                                                                                                                             MB.MMG[t][t] += 110;
                                                                                                                                                         // This path marks the atoms and sets the listed bond
                                                                                                                                                         // entries to 1, but records no group codes or counts
-                                                                                                                                                        // and leaves every RCC flag set. The caller gets the
-                                                                                                                                                        // same 1 as for a full match. r equals i here, so
+                                                                                                                                                        // and leaves every RCC flag set. r equals i here, so
                                                                                                                                                         // the r marking repeats the i one.
                                                                                                                                                         MB.MMG[j][m] = 1; MB.MMG[p][o] = 1; MB.MMG[i][q] = 1; MB.MMG[t][s] = 1; MB.MMG[m][j] = 1; MB.MMG[o][p] = 1; MB.MMG[q][i] = 1; MB.MMG[s][t] = 1;
 
-                                                                                                                                                        // The caller cannot tell this four-atom closure from
-                                                                                                                                                        // the ten-atom match by the return value.
-                                                                                                                                                        return 1;
+                                                                                                                                                        // No group was taken, so this four-atom closure
+                                                                                                                                                        // returns 0 and the caller's loop stops; a 1 would
+                                                                                                                                                        // find the same closure again on every call.
+                                                                                                                                                        return 0;
                                                                                                                                                     }
 
                                                                                                                                                     // u continues the second ring from t by a single

@@ -9,9 +9,10 @@ namespace MB
         /// <summary>
         /// Looks for a ring a-b-g-h-i-j fused along the bond a–j with either a four-atom ring
         /// a-l-m-j or a six-atom ring a-l-m-n-o-j. It rewrites only the first match it finds and
-        /// returns 1; if nothing matches it returns 0. When NN is zero or negative no loop runs and
-        /// the result is 0. MMG must be at least NN by NN, RCC, MMF and MMFN at least NN long, and
-        /// TFNUM and TFC at least 160 long, because index 159 is written.
+        /// returns 1 for a six-atom ring and 0 for a four-atom ring; if nothing matches it returns
+        /// 0. When NN is zero or negative no loop runs and the result is 0. MMG must be at least NN
+        /// by NN, RCC, MMF and MMFN at least NN long, and TFNUM and TFC at least 160 long, because
+        /// index 159 is written.
         /// </summary>
         public int isRes2PRingB()
         {
@@ -55,8 +56,10 @@ namespace MB
                                                     for (int j = 0; j < MB.NN; j++)
                                                     {
                                                         // The bond j–i follows the "2, or 1 if marked" rule.
-                                                        // j is the second atom shared by both rings.
-                                                        if ((MB.MMG[j][i] == 2 && (MB.MMG[j][j] == 6 || MB.MMG[j][j] == 7) || MB.MMG[j][i] == 1 && (MB.MMG[j][j] == 116 || MB.MMG[j][j] == 117)) && MB.RCC[j] != 0 && j != i && j != h && j != a)
+                                                        // j is the second atom shared by both rings. It may
+                                                        // not be b, or the first ring would close on the four
+                                                        // atoms b, g, h and i.
+                                                        if ((MB.MMG[j][i] == 2 && (MB.MMG[j][j] == 6 || MB.MMG[j][j] == 7) || MB.MMG[j][i] == 1 && (MB.MMG[j][j] == 116 || MB.MMG[j][j] == 117)) && MB.RCC[j] != 0 && j != i && j != h && j != a && j != b)
                                                         {
                                                             for (int k = 0; k < MB.NN; k++)
                                                             {
@@ -112,8 +115,10 @@ namespace MB
                                                                                             MB.MMG[l][m] = 1;
                                                                                             // The four-ring match returns here without touching
                                                                                             // RCC, MMF, MMFN, TFNUM or TFC, so its atoms still
-                                                                                            // count as eligible for later searches.
-                                                                                            return 1;
+                                                                                            // count as eligible for later searches. It returns
+                                                                                            // 0, because a 1 would make the caller find the same
+                                                                                            // four-ring match again on every call.
+                                                                                            return 0;
                                                                                         }
                                                                                         else
                                                                                         {
