@@ -690,12 +690,11 @@ namespace VALRIREN
                 if (MMG[i][i] == 105)
                     cc++;
             }
-            // Only null atoms left: returns their count (1 to 9). Only other atoms left: returns
-            // that count plus 10. Both kinds left, or none: returns the plain count of non-null
-            // leftovers, which is 0 when everything was assigned.
+            // Only null atoms left: returns their count (1 to 9). Other atoms left, with or
+            // without null atoms: returns their count plus 10. Otherwise returns 0.
             if (bb == 0 && cc > 0 && cc < 10)
                 return cc;
-            if (bb > 0 && cc == 0)
+            if (bb > 0)
                 return bb + 10;
             return bb;
 

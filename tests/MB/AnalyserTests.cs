@@ -54,11 +54,13 @@ namespace Tests.MBTests
         [Theory]
         [InlineData("[Na]")]   // one atom no group knows
         [InlineData("CON=O")]  // the =O of the nitrite stays untyped
+        [InlineData("*CC(*)CON=O")]  // the same beside null atoms
         public void AnAtomNoGroupTakesGivesTheNotDeterminedCode(string smiles)
         {
             Groups(smiles, out int ret);
             Assert.Equal(11, ret);
             Assert.Equal("Some of the Functional Groups are not  determined.", new VALRIREN.VALRIREN().GetProps(smiles));
+            Assert.Equal("Failed", new MB.MB().GetProps(smiles, 298.15));
         }
     }
 }
