@@ -118,5 +118,22 @@ namespace Tests.MBTests
         {
             Assert.Equal(new MB.MB().GetProps("Cn1cnc2c1c(=O)n(C)c(=O)n2C", 298.15), new MB.MB().GetProps("Cn1c(=O)c2c(ncn2C)n(C)c1=O", 298.15));
         }
+
+        // A pair slot of the donor/acceptor models is the product of two counts cut to its cap: once
+        // 27 x 35 (yEA, cap 1) or 16 x 27 (yED, cap 2) is at its cap, one more 27 adds its own weight.
+        [Fact]
+        public void DonorAcceptorPairTermsStopAtTheirCaps()
+        {
+            VALRIREN.CalcMMR6 m = new VALRIREN.CalcMMR6();
+            Assert.Equal(m.calcYEA17MONO(Counts(27, 1)), m.calcYEA17MONO(Counts(27, 2, 35, 1)) - m.calcYEA17MONO(Counts(27, 1, 35, 1)), 9);
+            Assert.Equal(m.calcYED17MONO(Counts(27, 1)), m.calcYED17MONO(Counts(16, 2, 27, 2)) - m.calcYED17MONO(Counts(16, 2, 27, 1)), 9);
+        }
+
+        static int[] Counts(params int[] groupThenCount)
+        {
+            int[] counts = new int[173];
+            for (int i = 0; i < groupThenCount.Length; i += 2) counts[groupThenCount[i]] = groupThenCount[i + 1];
+            return counts;
+        }
     }
 }
