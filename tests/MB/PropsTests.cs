@@ -119,6 +119,22 @@ namespace Tests.MBTests
             Assert.Equal(new MB.MB().GetProps("Cn1cnc2c1c(=O)n(C)c(=O)n2C", 298.15), new MB.MB().GetProps("Cn1c(=O)c2c(ncn2C)n(C)c1=O", 298.15));
         }
 
+        // One Props instance, used again, gives each molecule its own line, and "Failed" for none.
+        [Fact]
+        public void AReusedPropsTakesEachMoleculeAfresh()
+        {
+            MB.MB mb = new MB.MB();
+            string benzene = mb.GetProps("c1ccccc1", 298.15);
+            string ethanol = mb.GetProps("CCO", 298.15);
+            MB.Props props = new MB.Props();
+            Assert.Equal(ethanol, props.MyProperties(298.15));
+            for (int i = 0; i < MB.MB.MAXNATOM; i++) MB.MB.MM[i] = new int[MB.MB.MAXNATOM];
+            new MB.Smiles2MT().start_ana_Smiles("c1ccccc1");
+            Assert.Equal(benzene, props.MyProperties(298.15));
+            MB.MB.natomsNN = 0;
+            Assert.Equal("Failed", props.MyProperties(298.15));
+        }
+
         // A pair slot of the donor/acceptor models is the product of two counts cut to its cap: once
         // 27 x 35 (yEA, cap 1) or 16 x 27 (yED, cap 2) is at its cap, one more 27 adds its own weight.
         [Fact]

@@ -16,6 +16,8 @@ namespace MB
         {
             int ich1 = 0;
             int nnnn;
+            // Each call works on the molecule now in MB.MM, so nothing of an earlier call is kept.
+            result = "Failed"; FENVAVIKFinished = 0;
             for (int i = 0; i < MB.natomsNN; i++)
             {
                 // Any atom whose diagonal code is 105 sends the molecule to the polymer branch.
@@ -24,8 +26,7 @@ namespace MB
                 { ich1 = 1; }
             }
 
-            // An empty molecule returns the field `result`, which is "Failed" unless an earlier
-            // call changed it.
+            // An empty molecule returns the field `result`, which is "Failed" here.
             if (MB.natomsNN < 1) { return result; }
             nnnn = MB.natomsNN;
             // AddHydrogen appends hydrogens to MB.MM after index natomsNN and raises natomsNN. The
@@ -51,8 +52,8 @@ namespace MB
             int fff = 0;
             MT2FG Fim = new MT2FG();
             MMR14 Rim = new MMR14();
-            // FENVAVIKFinished is set to 1 once the small-molecule path has run. On a reused instance
-            // start_ana is skipped and fff stays 0, which passes the 0..9 checks below.
+            // FENVAVIKFinished is set to 1 once the small-molecule path has run, and cleared at the
+            // start of each call, so start_ana runs for every molecule.
             if (FENVAVIKFinished == 0)
             {
                 fff = Fim.start_ana(MB.natomsNN);
